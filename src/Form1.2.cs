@@ -730,13 +730,13 @@ namespace Experiments_cs
 			{ 
 				// Called twice with the same inputs, once for the vector and once for the matrix,
 				// so the solver runs twice.
-				x_row = NumericalToolkit.CholeskySolve(linsolve, mm, A, xm).Wekt;
+				x_row = NumericalToolkit.CholeskySolve(linsolve, mm, A, xm).Vector;
 				AN = NumericalToolkit.CholeskySolve(linsolve, mm, A, xm).Mac;
 				tB4.Text = " triangular matrix L of decomposition L*LT =";
 			}
 			if (SOR.Checked) 
 			{  
-				x_row = NumericalToolkit.SuccessiveOverRelaxation(linsolve, mm, epx, w, A, xm).Wekt;					
+				x_row = NumericalToolkit.SuccessiveOverRelaxation(linsolve, mm, epx, w, A, xm).Vector;					
 				AN = NumericalToolkit.SuccessiveOverRelaxation(linsolve, mm, epx, w, A, xm).Mac;
 				tB4.Text = " matrix A normalized =";
 			}

@@ -5,6 +5,12 @@ using System.Windows.Forms;
 
 namespace Experiments_cs
 {
+    /// <summary>A real function of x with the step Δx and the parameter µ, as ObjectiveFunction0..12.</summary>
+    public delegate double ScalarFunction(double x, double Δx, double µ);
+
+    /// <summary>A complex function of z, such as Complex.Exp or Form1's mSin.</summary>
+    public delegate Complex ComplexFunction(Complex z);
+
     class NumericalToolkit
     {
         private static Complex ExpC(Complex z)

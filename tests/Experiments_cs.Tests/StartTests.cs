@@ -1,0 +1,17 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Experiments_cs.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void MainOpensTheWindowOnTheCubicTabWithTodaysDate()
+        {
+            Assert.True(TheApp.Run(() => TheApp.Form.Visible));
+            Assert.Equal(3, TheApp.OpenedOnTab);
+            Assert.Equal(DateTime.Today.ToString("dd-MM-yyyy"), TheApp.Run(() => TheApp.Get<StatusStrip>("statusStrip1").Items[1].Text));
+        }
+    }
+}

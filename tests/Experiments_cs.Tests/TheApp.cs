@@ -1,0 +1,62 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Experiments_cs;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Experiments_cs.Tests
+{
+    /// <summary>
+    /// Runs Program.Main on its own UI thread once for the whole test run, and lets the tests
+    /// work on the window it opens: read and set its controls, click its buttons.
+    /// </summary>
+    static class TheApp
+    {
+        static readonly Lazy<Form1> form = new Lazy<Form1>(Start);
+
+        public static Form1 Form => form.Value;
+
+        /// <summary>The tab the window showed when it opened.</summary>
+        public static int OpenedOnTab { get; private set; }
+
+        static Form1 Start()
+        {
+            var thread = new Thread(() =>
+                typeof(Form1).Assembly.GetType("Experiments_cs.Program")
+                    .GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            for (int i = 0; i < 600; i++)
+            {
+                Thread.Sleep(100);
+                if (Application.OpenForms.Count > 0 && Application.OpenForms[0] is Form1 f && f.IsHandleCreated && f.Visible)
+                {
+                    OpenedOnTab = (int)f.Invoke(new Func<int>(() => f.Controls.OfType<TabControl>().First().SelectedIndex));
+                    return f;
+                }
+            }
+            throw new TimeoutException("Program.Main opened no window");
+        }
+
+        /// <summary>Runs the action on the window's thread and returns its result.</summary>
+        public static T Run<T>(Func<T> action) => (T)Form.Invoke(action);
+
+        public static void Run(Action action) => Form.Invoke(action);
+
+        /// <summary>The control (or component) held in the form's field of that name.</summary>
+        public static T Get<T>(string name) =>
+            (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
+
+        /// <summary>Selects the tab and clicks the button, as a user does.</summary>
+        public static void Click(string tab, string button) => Run(() =>
+        {
+            Get<TabControl>("TabControl").SelectedTab = Get<TabPage>(tab);
+            Get<Button>(button).PerformClick();
+        });
+    }
+}
