@@ -28,9 +28,9 @@ namespace Experiments_cs
 			String[] ss = new string[23];
 
 			String[] st = new string[5];
-			// Resized to 30 because st[18] to st[25] are written below; the original 5 entries
-			// would throw IndexOutOfRangeException.
-			Array.Resize(ref st, 30);
+			// Resized to 26 because st[18] to st[25] are written below; the original 5 entries
+			// would throw IndexOutOfRangeException, and a null last line makes Lines throw.
+			Array.Resize(ref st, 26);
 
 			byte I = 255;
 			ss[1] = " ---- liczba I = " + I.ToString(System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
@@ -203,8 +203,8 @@ namespace Experiments_cs
 
 			st[15] = " class List ..." + lit[jak] + ">" + lit[jak - lista.Count];
 
-			// --------- wyjście 
-			richTextBox2.Lines = st;
+			// --------- wyjście (unset entries as empty lines: Mono's Lines throws on a null last line)
+			richTextBox2.Lines = Array.ConvertAll(st, line => line ?? "");
 			st = null;
 
 			//  wyjście danych --->

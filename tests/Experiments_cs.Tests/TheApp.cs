@@ -52,6 +52,27 @@ namespace Experiments_cs.Tests
         public static T Get<T>(string name) =>
             (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
 
+        /// <summary>
+        /// Clicks as Click does, closing each message box the click shows; returns how many.
+        /// </summary>
+        public static int ClickClosingMessageBoxes(string tab, string button)
+        {
+            int closed = 0;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Modal).ToList())
+                {
+                    box.Close();
+                    closed++;
+                }
+            };
+            Run(() => timer.Start());
+            Click(tab, button);
+            Run(() => timer.Dispose());
+            return closed;
+        }
+
         /// <summary>Selects the tab and clicks the button, as a user does.</summary>
         public static void Click(string tab, string button) => Run(() =>
         {
