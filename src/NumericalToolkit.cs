@@ -466,9 +466,9 @@ namespace Experiments_cs
                 }
                 else
                 {
-                    // With q = 0 the shifted cubic is y³ = −2r. The magnitude ∛|2r| is multiplied
-                    // by the cube roots of unity.
-                    n[1] = Math.Pow(Math.Abs(-2 * r), 1.0 / 3);
+                    // With q = 0 the shifted cubic is y³ = −2r. Its real cube root, ∛|2r| with the
+                    // sign of −2r, is multiplied by the cube roots of unity.
+                    n[1] = Math.Sign(-r) * Math.Pow(Math.Abs(-2 * r), 1.0 / 3);
                     n[2] = n[1] * eps;
                     n[3] = n[1] * eps_2;
                 }
