@@ -34,9 +34,13 @@ namespace Experiments_cs.Tests
             for (int i = 0; i < 600; i++)
             {
                 Thread.Sleep(100);
-                if (Application.OpenForms.Count > 0 && Application.OpenForms[0] is Form1 f && f.IsHandleCreated && f.Visible)
+                if (Application.OpenForms.Count > 0 && Application.OpenForms[0] is Form1 f && f.IsHandleCreated)
                 {
-                    OpenedOnTab = (int)f.Invoke(new Func<int>(() => f.Controls.OfType<TabControl>().First().SelectedIndex));
+                    // Shown follows Load; a form found after Shown has finished loading too.
+                    var shown = new ManualResetEventSlim();
+                    Func<int> tab = () => f.Controls.OfType<TabControl>().First().SelectedIndex;
+                    f.Invoke(new Action(() => f.Shown += (s, e) => { OpenedOnTab = tab(); shown.Set(); }));
+                    if (!shown.Wait(3000)) OpenedOnTab = (int)f.Invoke(tab);
                     return f;
                 }
             }
