@@ -11,7 +11,7 @@ namespace Experiments_cs.Tests
         {
             Assert.True(TheApp.Run(() => TheApp.Form.Visible));
             Assert.Equal(3, TheApp.OpenedOnTab);
-            Assert.Equal(DateTime.Today.ToString("dd-MM-yyyy"), TheApp.Run(() => TheApp.Get<StatusStrip>("statusStrip1").Items[1].Text));
+            Assert.Equal(DateTime.Today.ToString("dd-MM-yyyy"), TheApp.OpenedWithDate);
         }
     }
 }

@@ -20,8 +20,10 @@ namespace Experiments_cs.Tests
 
         public static Form1 Form => form.Value;
 
-        /// <summary>The tab the window showed when it opened.</summary>
+        /// <summary>The tab the window showed when it opened, and its status strip's second item.</summary>
         public static int OpenedOnTab { get; private set; }
+
+        public static string OpenedWithDate { get; private set; }
 
         static Form1 Start()
         {
@@ -41,6 +43,7 @@ namespace Experiments_cs.Tests
                     Func<int> tab = () => f.Controls.OfType<TabControl>().First().SelectedIndex;
                     f.Invoke(new Action(() => f.Shown += (s, e) => { OpenedOnTab = tab(); shown.Set(); }));
                     if (!shown.Wait(3000)) OpenedOnTab = (int)f.Invoke(tab);
+                    OpenedWithDate = (string)f.Invoke(new Func<string>(() => f.Controls.OfType<StatusStrip>().First().Items[1].Text));
                     return f;
                 }
             }
