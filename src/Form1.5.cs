@@ -52,7 +52,7 @@ namespace Experiments_cs
             int q = 1;
             //*************************************** odczyt z pliku
             byte nr;                                                   //   nr wybranej fukcji
-            string[] W =  new string[12];
+            string[] W =  new string[10];
 
             nr = 0;
             // Reading a saved file restores the waveform number, both shift sliders, p and q. The
@@ -603,13 +603,12 @@ namespace Experiments_cs
 
                 for (Int64 j = 0; j <= ns; j++)
                 {
-                    // Compares against theory using ns − 1 as the offset of harmonic 0, which
-                    // lines up with n0 only for even N.
-                    ModRe = Math.Abs((DFTex[ns - 1 + j] - Cn[j]).Real);
-                    ModIm = Math.Abs((DFTex[ns - 1 + j] - Cn[j]).Imaginary);
+                    // Compares against theory with harmonic 0 at its centred position n0.
+                    ModRe = Math.Abs((DFTex[n0 + j] - Cn[j]).Real);
+                    ModIm = Math.Abs((DFTex[n0 + j] - Cn[j]).Imaginary);
                     err1 = err1 + new Complex(ModRe, ModIm);
-                    err2 = err2 + new Complex((DFTex[ns - 1 + j] - Cn[j]).Magnitude, 0);
-                    err3 = err3 + ( DFTex[ns - 1 + j] - Cn[j]);
+                    err2 = err2 + new Complex((DFTex[n0 + j] - Cn[j]).Magnitude, 0);
+                    err3 = err3 + ( DFTex[n0 + j] - Cn[j]);
                     // After each step err3 is replaced by its magnitude, so it is a running
                     // magnitude, not |Σ differences|.
                     err3 = new Complex(err3.Magnitude,0);
@@ -680,13 +679,12 @@ namespace Experiments_cs
                     double bfore_pochodna_tn = 1.0 / 2 * v1;
                     while (bfore_pochodna_tn <= T)                     // "time" is sourced field to calculation in interval [0,T]
                     {
-                        // Uses index ns − 1 for harmonic 0; like the error loop, this is correct
-                        // only for even N.
-                        Fref = DFTex[ns-1].Magnitude;
+                        // Harmonic 0 sits at n0, as in the error loop.
+                        Fref = DFTex[n0].Magnitude;
                         for (int k = 1; k <= ns; k++)
                         {
-                            Fref = Fref + 2 * DFTex[ns-1+k].Magnitude
-                                       * Math.Cos(  f_base * k * bfore_pochodna_tn + DFTex[ns-1+k].Phase);
+                            Fref = Fref + 2 * DFTex[n0+k].Magnitude
+                                       * Math.Cos(  f_base * k * bfore_pochodna_tn + DFTex[n0+k].Phase);
                         }
                         Error = Math.Abs(f(f_base * bfore_pochodna_tn, a, hmax_real) - Fref );
                         Before += Error * v1 / T;
@@ -698,10 +696,10 @@ namespace Experiments_cs
                     }
                     tB_IE.Text = " Integral Error = " + Before.ToString("G5");
 
-                    fref = DFTex[ns-1].Magnitude * DFTex[ns-1].Magnitude;
+                    fref = DFTex[n0].Magnitude * DFTex[n0].Magnitude;
                     for (int j = 1; j <= ns; j++)
                     {
-                        fref = fref + 2 * DFTex[ns-1 + j].Magnitude * DFTex[ns-1 + j].Magnitude;
+                        fref = fref + 2 * DFTex[n0 + j].Magnitude * DFTex[n0 + j].Magnitude;
                     }
                     After = After - fref;
 

@@ -1509,7 +1509,8 @@ namespace Experiments_cs
             Double tsi = SI ? -1 : 1;
             Complex cnst = new Complex(Math.Cos(2 * Math.PI / n), tsi * Math.Sin(2 * Math.PI / n));
 
-            Complex um = new Complex(-0.5, 0.5 * Math.Sqrt(3));
+            // The cube root of unity of the butterflies, turning with the transform's sign.
+            Complex um = new Complex(-0.5, -tsi * 0.5 * Math.Sqrt(3));
             Complex[] Z = new Complex[N];
             Z[0] = 1;
             for (int i = 1; i < (N - 1) / 2 + 1; i++)
