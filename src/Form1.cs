@@ -199,6 +199,7 @@ namespace Experiments_cs
         private Label label34;
         private CheckBox chB_theor;
         private CheckBox chB_GL;
+        private Button fract_calculus;
         private TabPage Gamma;
         private Button plot_Gamma;
         private Chart chartGamma;

@@ -1999,7 +1999,8 @@ namespace Experiments_cs
             Complex retN = new Complex(-1 / h, 0 / h);
 
             double f = 1E-10;
-            if (Math.Abs(zz.Imaginary) < h && zz.Real < 0.5 && Math.Abs(Math.Truncate(zz.Real) - zz.Real) < f) return retN;
+            // The poles z = 0, -1, -2, ... are zz = -1, -2, -3, ...
+            if (Math.Abs(zz.Imaginary) < h && zz.Real < -0.5 && Math.Abs(Math.Truncate(zz.Real) - zz.Real) < f) return retN;
 
             if (z.Real > -Γstirlinglimit)
             {
