@@ -113,8 +113,8 @@ namespace Experiments_cs {
             // The default matrix is upper triangular. Its diagonal is 0.5*i, so the eigenvalues
             // are distinct and each has k = 1. Above the diagonal the entry is (1+j)/(1+j+i); for
             // i=1, j=2 that is 3/4.
-            for ( int i = 0 ; i <= dim ; ++i ) { // generate matrix A_pls
-                for ( int j = 0 ; j <= dim ; ++j ) {
+            for ( int i = 1 ; i <= dim ; ++i ) { // generate matrix A_pls
+                for ( int j = 1 ; j <= dim ; ++j ) {
                     // diaginal
                     if ( i == j ) {
                         k0 = k_N * i;
