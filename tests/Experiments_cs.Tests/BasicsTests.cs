@@ -8,13 +8,11 @@ namespace Experiments_cs.Tests
     /// <summary>Tabs formatowanie, array and czasy_obliczen.</summary>
     public class BasicsTests
     {
-        static string Text(string name) => TheApp.Run(() => TheApp.Get<Control>(name).Text);
-
         [Fact]
         public void FormatWritesTheNumberFormats()
         {
             TheApp.Click("formatowanie", "Format");
-            string text = Text("richTextBox1");
+            string text = TheApp.Text("richTextBox1");
             Assert.Contains("BigInteger = " + BigInteger.Pow(ulong.MaxValue, 3), text);
             Assert.Contains("Collection --> 1,005", text);
         }
@@ -23,9 +21,9 @@ namespace Experiments_cs.Tests
         public void MachineEpsilonCountsTheHalvings()
         {
             TheApp.Click("formatowanie", "zero_maszynowe");
-            Assert.Contains("wynosi:  24 ", Text("tB6f"));
-            Assert.Contains("wynosi:  53 ", Text("tB6d"));
-            Assert.Contains("wynosi:  53 ", Text("tB6g"));
+            Assert.Contains("wynosi:  24 ", TheApp.Text("tB6f"));
+            Assert.Contains("wynosi:  53 ", TheApp.Text("tB6d"));
+            Assert.Contains("wynosi:  53 ", TheApp.Text("tB6g"));
         }
 
         [Fact]
@@ -37,11 +35,11 @@ namespace Experiments_cs.Tests
             Assert.Equal("new C[2] Length = 3", lines[13]);
             Assert.Equal(" class List ...85>8,5", lines[15]);
             Assert.EndsWith("tekst dodany", lines[lines.Length - 1]);
-            Assert.Equal("0", Text("textBox1"));
+            Assert.Equal("0", TheApp.Text("textBox1"));
 
             TheApp.Run(() => TheApp.Get<CheckBox>("checkBox1").Checked = true);
             Assert.Equal(2, TheApp.ClickClosingMessageBoxes("array", "wektory_macierze"));
-            Assert.Equal("nowa macierz M -> M[1][0] = 1,234", Text("textBox1"));
+            Assert.Equal("nowa macierz M -> M[1][0] = 1,234", TheApp.Text("textBox1"));
             Assert.False(TheApp.Run(() => TheApp.Get<CheckBox>("checkBox1").Checked));
         }
 
@@ -50,9 +48,9 @@ namespace Experiments_cs.Tests
         {
             TheApp.Run(() => TheApp.Get<ComboBox>("comboBox1").Text = "1000");
             TheApp.Click("czasy_obliczen", "czasy_obliczeń");
-            Assert.StartsWith(" czas 1000 dzieleń  / 2.0   =  ", Text("textBox2"));
-            Assert.StartsWith(" czas 1000 dzieleń  / 2     =  ", Text("textBox3"));
-            Assert.StartsWith(" czas 1000 mnożeń  * 0.5   =  ", Text("textBox4"));
+            Assert.StartsWith(" czas 1000 dzieleń  / 2.0   =  ", TheApp.Text("textBox2"));
+            Assert.StartsWith(" czas 1000 dzieleń  / 2     =  ", TheApp.Text("textBox3"));
+            Assert.StartsWith(" czas 1000 mnożeń  * 0.5   =  ", TheApp.Text("textBox4"));
             Assert.True(TheApp.Run(() => TheApp.Get<Button>("czasy_obliczeń").Visible));
         }
 
@@ -61,10 +59,10 @@ namespace Experiments_cs.Tests
         {
             TheApp.Run(() => TheApp.Get<ComboBox>("comboBox3").Text = "1000");
             TheApp.Click("czasy_obliczen", "button1");
-            Assert.StartsWith(" czas 1000 PowC0    =  ", Text("textBox13"));
-            Assert.StartsWith(" czas 1000 PowC     =  ", Text("textBox9"));
-            Assert.StartsWith(" czas 1000 SqrtC    =  ", Text("textBox8"));
-            Assert.StartsWith(" iloraz czasów  =  ", Text("textBox14"));
+            Assert.StartsWith(" czas 1000 PowC0    =  ", TheApp.Text("textBox13"));
+            Assert.StartsWith(" czas 1000 PowC     =  ", TheApp.Text("textBox9"));
+            Assert.StartsWith(" czas 1000 SqrtC    =  ", TheApp.Text("textBox8"));
+            Assert.StartsWith(" iloraz czasów  =  ", TheApp.Text("textBox14"));
         }
 
         [Fact]

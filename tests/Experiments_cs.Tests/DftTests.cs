@@ -14,14 +14,12 @@ namespace Experiments_cs.Tests
     {
         static void Set<T>(string name, Action<T> set) where T : Control => TheApp.Run(() => set(TheApp.Get<T>(name)));
 
-        static string Text(string name) => TheApp.Run(() => TheApp.Get<Control>(name).Text);
-
         [Fact]
         public void AnalysisKeepsParsevalAndFillsTheCharts()
         {
             TheApp.Click("DFT", "Calculations");
             Assert.Equal(Color.LightGreen, TheApp.Run(() => TheApp.Get<TextBox>("tB_Parseval").BackColor));
-            Assert.Equal("counted = 256;    N^2 = 256", Text("tB_counter"));
+            Assert.Equal("counted = 256;    N^2 = 256", TheApp.Text("tB_counter"));
             TheApp.Run(() =>
             {
                 Chart spectrum = TheApp.Get<Chart>("chartDFT"), time = TheApp.Get<Chart>("chart_time");
@@ -93,13 +91,13 @@ namespace Experiments_cs.Tests
                 {
                     Set<RadioButton>(radix, r => r.Checked = true);
                     TheApp.Click("DFT", "Calculations");
-                    Assert.All(Numbers(Text("tB_theory")), e => Assert.True(Math.Abs(e) < 1e-9, radix + ": " + Text("tB_theory")));
+                    Assert.All(Numbers(TheApp.Text("tB_theory")), e => Assert.True(Math.Abs(e) < 1e-9, radix + ": " + TheApp.Text("tB_theory")));
                 }
                 // Bessel's inequality for radix 3 reads harmonic 0 at its centred place.
                 Set<RadioButton>("rB_f1", r => r.Checked = true);
                 Set<NumericUpDown>("nUD_p", n => n.Value = 3);
                 TheApp.Click("DFT", "Calculations");
-                Assert.True(Numbers(Text("tB_Bessel"))[0] > -1e-9, Text("tB_Bessel"));
+                Assert.True(Numbers(TheApp.Text("tB_Bessel"))[0] > -1e-9, TheApp.Text("tB_Bessel"));
             }
             finally
             {

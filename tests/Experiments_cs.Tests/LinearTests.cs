@@ -8,20 +8,13 @@ namespace Experiments_cs.Tests
     /// <summary>Tabs Linear1 (Gauss) and Linear2 (banded Cholesky and SOR).</summary>
     public class LinearTests
     {
-        /// <summary>The number a result box ends with, after its " = ".</summary>
-        static double Error(string box)
-        {
-            string text = TheApp.Run(() => TheApp.Get<TextBox>(box).Text);
-            return double.Parse(text.Substring(text.LastIndexOf("= ") + 2));
-        }
-
         [Fact]
         public void GaussSolvesTheHiddenSystem()
         {
             TheApp.Click("Linear1", "Solve_Matrix");
-            Assert.True(Error("tB_err_X") < 1e-10);
-            Assert.True(Error("tB_err_X0") < 1e-10);
-            Assert.True(Error("tB_ΔX") < 1e-7);
+            Assert.True(TheApp.NumberIn("tB_err_X") < 1e-10);
+            Assert.True(TheApp.NumberIn("tB_err_X0") < 1e-10);
+            Assert.True(TheApp.NumberIn("tB_ΔX") < 1e-7);
             Assert.Contains("Calculation time", TheApp.Run(() => TheApp.Get<StatusStrip>("statusStrip1").Items[1].Text));
             Assert.Equal(4, TheApp.Run(() => TheApp.Get<DataGridView>("sol").RowCount));
         }
@@ -30,9 +23,9 @@ namespace Experiments_cs.Tests
         public void CholeskySolvesTheBandedSystem()
         {
             TheApp.Click("Linear2", "solve2");
-            Assert.True(Error("tB_err_x0m") < 1e-10);
-            Assert.True(Error("tB_err_xm") < 1e-10);
-            Assert.True(Error("tB_Δxm") < 1e-10);
+            Assert.True(TheApp.NumberIn("tB_err_x0m") < 1e-10);
+            Assert.True(TheApp.NumberIn("tB_err_xm") < 1e-10);
+            Assert.True(TheApp.NumberIn("tB_Δxm") < 1e-10);
             Assert.Equal(6, TheApp.Run(() => TheApp.Get<DataGridView>("matrix").RowCount));
         }
 

@@ -11,20 +11,13 @@ namespace Experiments_cs.Tests
     {
         static void Choose(params string[] radios) => TheApp.Run(() => { foreach (string r in radios) TheApp.Get<RadioButton>(r).Checked = true; });
 
-        /// <summary>The error a box shows after its " = ", with the format's spaces taken out.</summary>
-        static double Error(string box)
-        {
-            string text = TheApp.Run(() => TheApp.Get<TextBox>(box).Text);
-            return double.Parse(text.Substring(text.IndexOf("= ") + 2).Replace(" ", ""));
-        }
-
         [Fact]
         public void SampleMatrixGivesTheSameFunctionThreeWaysAndItsJordanForm()
         {
             Choose("rB_A4e", "rB_Cos");
             TheApp.Click("MatrixFunctions", "functions_of_A");
-            Assert.True(Error("tB_WA") < 1e-9);
-            Assert.True(Error("tB_fD") < 1e-9);
+            Assert.True(TheApp.NumberIn("tB_WA") < 1e-9);
+            Assert.True(TheApp.NumberIn("tB_fD") < 1e-9);
             TheApp.Run(() =>
             {
                 var D = TheApp.Get<DataGridView>("dGV_D");
@@ -42,13 +35,13 @@ namespace Experiments_cs.Tests
                 {
                     Choose(matrix, function);
                     TheApp.Click("MatrixFunctions", "functions_of_A");
-                    Assert.True(Error("tB_WA") < 1e-9, matrix + function);
-                    Assert.True(Error("tB_fD") < 1e-9, matrix + function);
+                    Assert.True(TheApp.NumberIn("tB_WA") < 1e-9, matrix + function);
+                    Assert.True(TheApp.NumberIn("tB_fD") < 1e-9, matrix + function);
                 }
             Choose("rB_AA", "rB_Exp");
             TheApp.Click("MatrixFunctions", "functions_of_A");
-            Assert.True(Error("tB_WA") < 1e-9);
-            Assert.True(double.IsNaN(Error("tB_fD")));
+            Assert.True(TheApp.NumberIn("tB_WA") < 1e-9);
+            Assert.True(double.IsNaN(TheApp.NumberIn("tB_fD")));
         }
 
         [Fact]
@@ -72,7 +65,7 @@ namespace Experiments_cs.Tests
             Assert.Equal(new Complex[,] { { 2 * Complex.ImaginaryOne, 1 }, { 4 * Complex.ImaginaryOne, 3 } }, MultiplyMatrices(A, B));
             Assert.Equal(new Complex[,] { { 1, 3 }, { 3 + Complex.ImaginaryOne, 4 } }, Add(A, B));
             Assert.Equal(new Complex[,] { { 2, 4 }, { 6, 8 } }, ScaleMatrix(2, A));
-            Assert.Equal(1 + 5, NumericalToolkit.Error(A, new[] { new Complex[] { 1, 1 }, new Complex[] { 3, 4 + new Complex(0, 5) } }), 12);
+            Assert.Equal(1 + 5, Error(A, new[] { new Complex[] { 1, 1 }, new Complex[] { 3, 4 + new Complex(0, 5) } }), 12);
         }
     }
 }

@@ -59,6 +59,16 @@ namespace Experiments_cs.Tests
         public static T Get<T>(string name) =>
             (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
 
+        /// <summary>The text of the form's control of that name.</summary>
+        public static string Text(string name) => Run(() => Get<Control>(name).Text);
+
+        /// <summary>The number a result box ends with, after its last " = " (format spaces taken out).</summary>
+        public static double NumberIn(string box)
+        {
+            string text = Text(box);
+            return double.Parse(text.Substring(text.LastIndexOf("= ") + 2).Replace(" ", ""));
+        }
+
         /// <summary>
         /// Clicks as Click does, closing each message box the click shows; returns how many.
         /// </summary>
