@@ -103,7 +103,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 if (!string.IsNullOrEmpty(ax.Title))
                     g.DrawString(ax.Title, font, Brushes.Black, plot.Left, plot.Bottom + 20);
                 if (!string.IsNullOrEmpty(ay.Title))
-                    g.DrawString(ay.Title, font, Brushes.Black, 2, plot.Top, new StringFormat(StringFormatFlags.DirectionVertical));
+                    using (var vertical = new StringFormat(StringFormatFlags.DirectionVertical))
+                        g.DrawString(ay.Title, font, Brushes.Black, 2, plot.Top, vertical);
 
                 g.SetClip(plot);
                 for (int i = 0; i < Series.Count; i++)
