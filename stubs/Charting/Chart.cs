@@ -103,8 +103,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 if (!string.IsNullOrEmpty(ax.Title))
                     g.DrawString(ax.Title, font, Brushes.Black, plot.Left, plot.Bottom + 20);
                 if (!string.IsNullOrEmpty(ay.Title))
-                    using (var vertical = new StringFormat(StringFormatFlags.DirectionVertical))
-                        g.DrawString(ay.Title, font, Brushes.Black, 2, plot.Top, vertical);
+                {
+                    GraphicsState state = g.Save();
+                    g.TranslateTransform(2, plot.Bottom);
+                    g.RotateTransform(-90);
+                    g.DrawString(ay.Title, font, Brushes.Black, 0, 0);
+                    g.Restore(state);
+                }
 
                 g.SetClip(plot);
                 for (int i = 0; i < Series.Count; i++)
