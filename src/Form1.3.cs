@@ -568,8 +568,8 @@ namespace Experiments_cs
                 foreach (int j in start)
                 {
                     // Line j of the notepad maps to unknown j; line 0 holds the header written
-                    // after a Newton run.
-                    if (!double.TryParse(rTB_nonlinear.Lines[j].ToString(), out x_0[j])) { x_0[j] = 0; }
+                    // after a Newton run. A missing line, as after a smaller n, gives 0.
+                    if (j >= rTB_nonlinear.Lines.Length || !double.TryParse(rTB_nonlinear.Lines[j].ToString(), out x_0[j])) { x_0[j] = 0; }
                 }
             }
             #endregion

@@ -89,7 +89,9 @@ namespace Experiments_cs
                 // The Refresh after the if always runs; only the assignment depends on nr == 3.
                 if (nr == 3) nUD_max.Value = q;                                                        nUD_max.Refresh();  
 
-                if (nr == 4 || nr == 5)
+                if (nr == 1) nUD_hmax.Value = q;
+                if (nr == 2) cB1.Text = q.ToString();
+                if (nr == 4 || nr == 5 || nr == 8)
                 {
                     cB2.Text = q.ToString();
                 }
@@ -636,33 +638,40 @@ namespace Experiments_cs
                     System.IO.StreamWriter ee;
                     // The file name comes from the current date, time and waveform label, and is
                     // written under the root of drive C. Writing there can fail for lack of
-                    // rights; no handler is present.
-                    ee = new System.IO.StreamWriter(@"C:\" + file_Name);
-                    ee.WriteLine(file_Name);
-                    ////------------------------  ZAPIS danych w pliku
-                    ee.WriteLine(" Przebieg: " + function);
-                    ee.WriteLine("numer wybranego przebiegu =");
-                    ee.WriteLine("   " + nr.ToString());
-                    // The labels in the written file are read back by position, so the order of
-                    // these lines must match what ODCZYT_z_pliku parses (W[1] onward).
-                    ee.WriteLine("Przesunięcie przebiegu t0 ϵ [0, 100 <=> T] =");
-                    ee.WriteLine("   " + tB_t0.Value.ToString());
-                    ee.WriteLine("Przesunięcie próbkowania δ ϵ [0, 100 <=> Δt] = ");
-                    ee.WriteLine("   " + tB_δ.Value.ToString());
-                    ee.WriteLine("Liczba próbek N=2^p. Potęga p =");
-                    ee.WriteLine("   " + p.ToString());
-                    ee.WriteLine("Krotność powtórzeń przebiegu w ciągu okresu q (lub hmax) q =");
-                    ee.WriteLine("   " + q.ToString());
-                    ee.WriteLine("Liczba próbek N =");
-                    ee.WriteLine("   " + N.ToString());
-                    ////------------------------  ZAPIS błędów w pliku
-                    ee.WriteLine(" Suma modułów błędów części rzeczywistych = " + err1.Real.ToString("F16"));
-                    ee.WriteLine(" Suma modułów błędów części urojonych = " + err1.Imaginary.ToString("F16"));
-                    ee.WriteLine(" Suma modułów błędów współczynników zesp. = " + err2.Real.ToString("F5"));
-                    ee.WriteLine(" Moduł sumy błędów współczynników zesp.   = " + err3.Real.ToString("F5"));
-                    ee.WriteLine(" Maksymalny moduł błędu części Re dla h = " + erreMaxRe.ToString("000") + " ==> " + err1_max.ToString("F16"));
-                    ee.WriteLine(" Maksymalny moduł błędu części Im dla h = " + erreMaxIm.ToString("000") + " ==> " + err2_max.ToString("F16"));
-                    ee.Close();
+                    // rights: the message is shown and the analysis goes on.
+                    try
+                    {
+                        ee = new System.IO.StreamWriter(@"C:\" + file_Name);
+                        ee.WriteLine(file_Name);
+                        ////------------------------  ZAPIS danych w pliku
+                        ee.WriteLine(" Przebieg: " + function);
+                        ee.WriteLine("numer wybranego przebiegu =");
+                        ee.WriteLine("   " + nr.ToString());
+                        // The labels in the written file are read back by position, so the order of
+                        // these lines must match what ODCZYT_z_pliku parses (W[1] onward).
+                        ee.WriteLine("Przesunięcie przebiegu t0 ϵ [0, 100 <=> T] =");
+                        ee.WriteLine("   " + tB_t0.Value.ToString());
+                        ee.WriteLine("Przesunięcie próbkowania δ ϵ [0, 100 <=> Δt] = ");
+                        ee.WriteLine("   " + tB_δ.Value.ToString());
+                        ee.WriteLine("Liczba próbek N=2^p. Potęga p =");
+                        ee.WriteLine("   " + p.ToString());
+                        ee.WriteLine("Krotność powtórzeń przebiegu w ciągu okresu q (lub hmax) q =");
+                        ee.WriteLine("   " + q.ToString());
+                        ee.WriteLine("Liczba próbek N =");
+                        ee.WriteLine("   " + N.ToString());
+                        ////------------------------  ZAPIS błędów w pliku
+                        ee.WriteLine(" Suma modułów błędów części rzeczywistych = " + err1.Real.ToString("F16"));
+                        ee.WriteLine(" Suma modułów błędów części urojonych = " + err1.Imaginary.ToString("F16"));
+                        ee.WriteLine(" Suma modułów błędów współczynników zesp. = " + err2.Real.ToString("F5"));
+                        ee.WriteLine(" Moduł sumy błędów współczynników zesp.   = " + err3.Real.ToString("F5"));
+                        ee.WriteLine(" Maksymalny moduł błędu części Re dla h = " + erreMaxRe.ToString("000") + " ==> " + err1_max.ToString("F16"));
+                        ee.WriteLine(" Maksymalny moduł błędu części Im dla h = " + erreMaxIm.ToString("000") + " ==> " + err2_max.ToString("F16"));
+                        ee.Close();
+                    }
+                    catch (Exception Err)
+                    {
+                        MessageBox.Show(Err.Message);
+                    }
                     ////------------------------ Zapis wyczyść opcję zapisz
                     cB_write.Checked = false;
                 }

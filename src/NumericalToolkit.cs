@@ -639,14 +639,16 @@ namespace Experiments_cs
                 }
 
                 // The step length a is taken from the linearised model f(x − a·g) ≈ f − a·J·g. The
-                // scalar products are xps and vps.
+                // scalar products are xps = f·(J·g) and vps = |J·g|², row sums of J·g kept in dx.
                 xps = 0; vps = 0;
                 foreach (int i in w)
+                {
+                    dx[i] = 0;
                     foreach (int j in w)
-                    {
-                        xps += f(par, x)[i] * F[i, j] * f0x0[j];
-                        vps += F[i, j] * f0x0[j] * F[i, j] * f0x0[j];
-                    }
+                        dx[i] += F[i, j] * f0x0[j];
+                    xps += xf[i] * dx[i];
+                    vps += dx[i] * dx[i];
+                }
 
                 // If vps is not positive, a stays 0. That ends the loop, and the result is flagged
                 // with a negative iteration count.
@@ -792,6 +794,7 @@ namespace Experiments_cs
                 //f0(x(k+1))
                 f0p0 = f(par, v);
                 // The Jacobian is rebuilt at the new point before the new gradient f0x is formed.
+                v.CopyTo(p, 0);
                 foreach (int i in q)
                 {
                     if (Math.Abs(v[i]) > h0) r = h0 * v[i];//CG
@@ -813,9 +816,9 @@ namespace Experiments_cs
                 foreach (int i in q)
                     xps += f0x[i] * f0x[i];
 
-                // "CGg" sets gk = |g_{k+1}|². "CGΔg" subtracts g_{k+1}·g_k from gk. ak = gk /
+                // gk = |g_{k+1}|²; "CGΔg" subtracts g_{k+1}·g_k from it. ak = gk /
                 // |g_k|², with ps holding the previous squared gradient norm.
-                if (met == "CGg") gk = xps;
+                gk = xps;
                 if (met == "CGΔg")
                 {
                     foreach (int i in q)
@@ -980,6 +983,7 @@ namespace Experiments_cs
                 #region DiffG1
                 //f0(x(k+1))
                 f0x1 = f(par, f0x);// w
+                f0x.CopyTo(p, 0);
                 foreach (int i in q)
                 {
                     if (Math.Abs(f0x[i]) > h0) r0 = h0 * f0x[i];//CG
@@ -1635,8 +1639,8 @@ namespace Experiments_cs
                 {
                     for (int j = 0; j < n / 2; j++)
                     {
-                        X[i] = X[i] + (Complex)(1.0 / n) * v[2 * j] * PowC(Math.E, -U * 2 * Math.PI * i * 2 * j / n) +
-                            (Complex)(1.0 / n) * v[2 * j + 1] * PowC(Math.E, -U * 2 * Math.PI * i * (2 * j + 1) / n);
+                        X[i] = X[i] + (Complex)(1.0 / n) * v[2 * j] * PowC(Math.E, tsi * U * 2 * Math.PI * i * 2 * j / n) +
+                            (Complex)(1.0 / n) * v[2 * j + 1] * PowC(Math.E, tsi * U * 2 * Math.PI * i * (2 * j + 1) / n);
                     }
                 }
                 X[n] = (Complex)count;
@@ -2048,8 +2052,9 @@ namespace Experiments_cs
         private static readonly decimal CEm = 0.57721566490153286060651209008240243104m;
 
         /// <summary>
-        /// ζ(n) by direct summation, in decimal, until a term falls to 1e-19 or below. n &lt; 2
-        /// returns the Euler constant, which is also vζ[1].
+        /// ζ(n) by direct summation, in decimal, until a term falls to 1e-19 or below or the
+        /// 10000th term is added, then the tail by Euler–Maclaurin. n &lt; 2 returns the Euler
+        /// constant, which is also vζ[1].
         /// </summary>
         public static decimal dzeta(int n)
         {
@@ -2064,7 +2069,9 @@ namespace Experiments_cs
                 for (int i = 1; i <= n; i++) p = decimal.Divide(p, ic);
                 res = decimal.Add(res, p);
             }
-            while (p > 0.0000000000000000001m);
+            while (p > 0.0000000000000000001m && ic < 10000);
+            // Σ over k > ic of k^-n ≈ ic^(1-n)/(n-1) - ic^-n/2 + n·ic^(-n-1)/12, with p = ic^-n.
+            res = res + p * ic / (n - 1) - p / 2 + n * p / ic / 12;
             return res;
         }
 

@@ -57,6 +57,14 @@ namespace Experiments_cs.Tests
             Assert.Equal(20, lines.Length);
             Assert.Equal(new[] { "   1", "   0", "   0", "   4" }, new[] { lines[3], lines[5], lines[7], lines[9] });
             Assert.False(TheApp.Run(() => TheApp.Get<CheckBox>("cB_write").Checked));
+
+            // A folder with no rights to write: the message is shown and the analysis ends.
+            Set<CheckBox>("cB_write", c => c.Checked = true);
+            Environment.CurrentDirectory = "/proc";
+            try { Assert.Equal(1, TheApp.ClickClosingMessageBoxes("DFT", "Calculations")); }
+            finally { Environment.CurrentDirectory = folder; }
+            Assert.StartsWith("Bessel inequality", TheApp.Text("tB_Bessel"));
+            Assert.True(TheApp.Run(() => TheApp.Get<Button>("Calculations").Enabled));
         }
 
         [Fact]
@@ -119,7 +127,7 @@ namespace Experiments_cs.Tests
         [Fact]
         public void TransformsAgreeWithADirectDftAndCountTheirOperations()
         {
-            var counts = new[] { ("H", 64), ("DIT", 28), ("DIF", 9), ("CT", 16), ("ST", 16) };
+            var counts = new[] { ("Pow", -1), ("H", 64), ("DIT", 28), ("DIF", 9), ("CT", 16), ("ST", 16) };
             foreach (bool SI in new[] { true, false })
             {
                 Complex[] v = Enumerable.Range(0, 8).Select(i => new Complex(Math.Sin(i) + 0.1 * i, Math.Cos(3 * i))).ToArray();

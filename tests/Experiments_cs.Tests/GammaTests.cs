@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
 using static Experiments_cs.NumericalToolkit;
@@ -65,9 +66,12 @@ namespace Experiments_cs.Tests
         }
 
         [Fact]
-        public void ZetaSumsItsSeriesAndGivesEulersConstantBelowTwo()
+        public async Task ZetaSumsItsSeriesAndGivesEulersConstantBelowTwo()
         {
-            Assert.InRange(dzeta(3) - 1.2020569031595942854m, -1e-12m, 1e-12m);   // the tail after the last term
+            var zeta2 = Task.Run(() => dzeta(2));
+            Assert.Same(zeta2, await Task.WhenAny(zeta2, Task.Delay(10000)));
+            Assert.InRange(await zeta2 - 1.6449340668482264364724151666m, -1e-18m, 1e-18m);   // π²/6
+            Assert.InRange(dzeta(3) - 1.2020569031595942853997381615m, -1e-18m, 1e-18m);
             Assert.Equal(0.5772156649015328606m, Math.Round(dzeta(1), 19));
         }
 

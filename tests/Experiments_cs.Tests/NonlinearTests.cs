@@ -46,6 +46,9 @@ namespace Experiments_cs.Tests
             Check("cB_nadpisz", true);
             TheApp.Click("Nonlinear", "solveNonlinear");
             Assert.Equal(new object[] { "4", "5" }, TheApp.Run(() => new[] { TheApp.Get<DataGridView>("SOLUTIONS")[9, 1].Value, TheApp.Get<DataGridView>("SOLUTIONS")[9, 2].Value }));
+            TheApp.Run(() => TheApp.Get<RichTextBox>("rTB_nonlinear").Lines = new[] { "start:", "4" });   // saved at a smaller n
+            TheApp.Click("Nonlinear", "solveNonlinear");
+            Assert.Equal(new object[] { "4", "0" }, TheApp.Run(() => new[] { TheApp.Get<DataGridView>("SOLUTIONS")[9, 1].Value, TheApp.Get<DataGridView>("SOLUTIONS")[9, 2].Value }));
 
             Check("cB_startpoint", true);
             TheApp.Run(() => TheApp.Get<DataGridView>("SOLUTIONS")[9, 1].Value = "1,5");
@@ -77,12 +80,30 @@ namespace Experiments_cs.Tests
             Assert.True(Norm(example_Himmelblau, 0, himmelblau) < 1e-8);
         }
 
+        /// <summary>2·x1 + x2 = 5, x1 + x2 = 3: root (2, 1).</summary>
+        static double[] Linear(double par, double[] x) => new[] { 0, 2 * x[1] + x[2] - 5, x[1] + x[2] - 3 };
+
+        [Fact]
+        public void OnALinearSystemGradientStepsToTheLineMinimumAndConjugateGradientsEndInTwoSteps()
+        {
+            // From (1, 1): f = (-2, -1), g = 2·Aᵀf = (-10, -6), A·g = (-26, -16), a = f·Ag / |Ag|² = 68 / 932.
+            double[] x = fx0_gradient_descent(true, 0, new double[] { 0, 1, 1 }, Linear, 1e-8, 1e-7, 1, false);
+            Assert.Equal(1 + 10 * 68 / 932.0, x[1], 6);
+            Assert.Equal(1 + 6 * 68 / 932.0, x[2], 6);
+            foreach (string method in new[] { "CGg", "CGΔg" })
+            {
+                x = fx0_conjugate_gradients(true, method, 0, new double[] { 0, 1, 1 }, Linear, 1e-6, 1e-7, 1000, false);
+                Assert.Equal(2, x[0]);
+                Assert.True(Norm(Linear, 0, x) < 1e-6, method);
+            }
+        }
+
         [Fact]
         public void VariableMetricMethodsReachTheRoot()
         {
             foreach (string method in new[] { "DFP", "DFPg", "WBD", "BFGS" })
             {
-                double[] x = fx0_variable_metric(true, method, 0, new double[] { 0, 1, 1 }, upper_diagonal, 1e-8, 1e-7, 1000, false);
+                double[] x = fx0_variable_metric(true, method, 0, new double[] { 0, 1, 1, 1 }, upper_diagonal, 1e-8, 1e-7, 1000, false);
                 Assert.True(Norm(upper_diagonal, 0, x) < 1e-8, method);
                 Assert.InRange(x[0], 1, 999);
             }
