@@ -261,9 +261,8 @@ namespace Experiments_cs
 
 			//---------  czasy exec
 			DateTime time2 = DateTime.Now;
-			// Seconds and Milliseconds are components, not totals; a run over a minute loses the
-			// minutes.
-			toolStripStatusLabel1.Text = " czas pracy z oczekiwaniem = " + (time2 - time1).Seconds.ToString() + " [s] " +
+			// Whole seconds in total, then the milliseconds component.
+			toolStripStatusLabel1.Text = " czas pracy z oczekiwaniem = " + ((int)(time2 - time1).TotalSeconds).ToString() + " [s] " +
                                           (time2 - time1).Milliseconds.ToString() + " [ms]";
 		}  //  Wektory Macierze
 
@@ -523,7 +522,7 @@ namespace Experiments_cs
 					}
 				}
 				if (cB_dependent.Checked) 
-				  for (int cl=kete; cl<row; cl++)	A[1,cl] = A[0,cl];
+				  for (int cl=kete; cl<row; cl++)	A[kete + 1,cl] = A[kete,cl];
 				for (int rw=kete; rw<row; rw++)
 				{
 					for (int cl=kete; cl<col; cl++)		

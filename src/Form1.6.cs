@@ -87,8 +87,6 @@ namespace Experiments_cs
             strip.Items[1].Text = "         ......???..........";
             strip.Items[1].BackColor = Color.Beige;
             strip.Refresh();
-            cB_N.Enabled = gB11.Enabled = cB_inv.Enabled = plot_Gamma.Enabled = false;
-
             int xB = tB_xB.Value, xE = tB_xE.Value;
             // The range must be at least one unit wide, otherwise δx would be zero or negative and
             // the loop below would not advance.
@@ -96,6 +94,7 @@ namespace Experiments_cs
             // Adding 0.0 forces floating-point division. For example, xB = −5, xE = 5 and N = 1000
             // give δx = 0.01.
             double δx = ((0.0 + xE - xB) / double.Parse(cB_N.Text));
+            cB_N.Enabled = gB11.Enabled = cB_inv.Enabled = plot_Gamma.Enabled = false;
             double Γmax = 1e30;
             for (byte i = 0; i < chartGamma.Series.Count; i++) chartGamma.Series[i].Points.Clear();
             System.Windows.Forms.DataVisualization.Charting.ChartArea area = chartGamma.ChartAreas[0];
@@ -215,22 +214,22 @@ namespace Experiments_cs
         private void bAxisYup_Click(object sender, EventArgs e)
         {
             string name = TabControl.SelectedTab.Name; string name1 = "chart" + name;
-            Chart g = chartDFT; g.Name = name1;
-            if (g.Name == "chartFFT") g = chartDFT;
-            if (g.Name == "chartEqn3") g = chart_x3;
-            if (g.Name == "chartFC") g = chartFC;
-            if (g.Name == "chartGamma") g = chartGamma;
+            Chart g = chartDFT;
+            if (name1 == "chartFFT") g = chartDFT;
+            if (name1 == "chartEqn3") g = chart_x3;
+            if (name1 == "chartFC") g = chartFC;
+            if (name1 == "chartGamma") g = chartGamma;
             g.ChartAreas[0].AxisY.Maximum += 0.1;
         }
 
         private void bAxisYdown_Click(object sender, EventArgs e)
         {
             string name = TabControl.SelectedTab.Name; string name1 = "chart" + name;
-            Chart g = chartDFT; g.Name = name1;
-            if (g.Name == "chartFFT") g = chartDFT;
-            if (g.Name == "chartEqn3") g = chart_x3;
-            if (g.Name == "chartFC") g = chartFC;
-            if (g.Name == "chartGamma") g = chartGamma;
+            Chart g = chartDFT;
+            if (name1 == "chartFFT") g = chartDFT;
+            if (name1 == "chartEqn3") g = chart_x3;
+            if (name1 == "chartFC") g = chartFC;
+            if (name1 == "chartGamma") g = chartGamma;
             g.ChartAreas[0].AxisY.Minimum -= 0.1; 
         }
         private void cB_V_CheckedChanged(object sender, EventArgs e)

@@ -642,7 +642,7 @@ namespace Experiments_cs
             StreamReader plik;
 
             // If the StreamReader throws here, it is outside the try block and the exception is
-            // not caught. If reading fails inside the try block, the file is left unclosed.
+            // not caught.
             plik = new StreamReader(openFileDialog1.FileName);
             List<string> WEJ = new List<string>();
             try
@@ -665,6 +665,7 @@ namespace Experiments_cs
             }
             catch (Exception Err)
             {
+                if (plik != null) plik.Close();
                 MessageBox.Show(Err.Message);
             }
         }
@@ -701,6 +702,7 @@ namespace Experiments_cs
             }
             catch (Exception Err)
             {
+                if (plik != null) plik.Close();
                 MessageBox.Show(Err.Message);
             }
         }

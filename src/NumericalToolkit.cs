@@ -1301,9 +1301,9 @@ namespace Experiments_cs
                         k += 1;
             }
 
-            // One increment per elimination step was added above; subtracting n removes them so
-            // that only the inner updates remain counted.
-            k = k - n;
+            // One increment per elimination step was added above; subtracting n − SM1 removes them
+            // so that only the inner updates remain counted.
+            k = k - (n - SM1);
             //Очередная рабочая строка задает значение очередной компоненты 
             //искомого решения, идем по очереди решаем строки с конца системы сверху 
             //вниз и вычисляем значения компонент решения с конца. 
