@@ -92,8 +92,7 @@ namespace Experiments_cs
 
             // A cell that does not parse leaves a at 0 from TryParse, so the a = 0 guard below
             // also catches unreadable input.
-            if (double.TryParse(data[1, 0].Value.ToString(), out a)) 
-            { a = double.Parse(data[1, 0].Value.ToString()); }
+            double.TryParse(data[1, 0].Value.ToString(), out a);
             // With a = 0 the equation is no longer cubic and the later divisions b/a, c/a, f/a
             // would be undefined.
             if (a == 0)
@@ -342,17 +341,8 @@ namespace Experiments_cs
 
             solveNonlinear.BackColor = Color.Red;
             solveNonlinear.Refresh();
-            Button solveNonlin = solveNonlinear;
 
-            cecha_jacobian.Enabled = solveNonlin.Enabled = dim.Enabled = cecha.Enabled = false;
-            PictureBox pB1 = this.pB1;
-            PictureBox pB2 = this.pB2;
-            PictureBox pB3 = this.pB3;
-            PictureBox pB4 = this.pB4;
-            ListBox LB_fun = this.LB_fun;
-            GroupBox gBMethod = this.gBMethod;
-            GroupBox gB_meth = this.gB_meth;
-            Label lb_par_DC = this.lb_par_DC;
+            cecha_jacobian.Enabled = solveNonlinear.Enabled = dim.Enabled = cecha.Enabled = false;
 
             tB_par.Visible = nUD_par.Visible = false;
             lb_par_DC.Visible = gB_meth.Enabled = gBMethod.Enabled = LB_fun.Visible = pB4.Visible = pB3.Visible = pB2.Visible = pB1.Visible = false;
@@ -596,8 +586,7 @@ namespace Experiments_cs
                     if (met == 8 && method[8]) { x[8] = fx0_variable_metric(cond, "BFGS", p, x_0, fun_ind, accuracy, epsilon, M, cB_eqn.Checked); }
                     // po realizacji metody
 
-                    TimeSpan time = DateTime.Now - CALCtime;
-                    double time1 = Convert.ToDouble(time.TotalMilliseconds);
+                    double time1 = (DateTime.Now - CALCtime).TotalMilliseconds;
 
 
                     // Custom format pads with zeros and splits thousands with a space, so 1234 ms
@@ -650,14 +639,8 @@ namespace Experiments_cs
 
             #region koniec realizacji i wiele operacji pomocnych
             solveNonlinear.BackColor = Color.Transparent;
-            Button button1 = solveNonlinear;
-            NumericUpDown nUD_dim = dim;
-            NumericUpDown nUD_cecha = cecha;
-            NumericUpDown nUD_cecha_jacobian = cecha_jacobian;
-            GroupBox gB_detmeth = gBMethod;
-            gB_meth.Enabled = gB_detmeth.Enabled = nUD_cecha_jacobian.Enabled = nUD_cecha.Enabled = nUD_dim.Enabled = button1.Enabled = true;
-            TimeSpan time0 = DateTime.Now - startTime;
-            double time_0 = Convert.ToDouble(time0.TotalMilliseconds);
+            gB_meth.Enabled = gBMethod.Enabled = cecha_jacobian.Enabled = cecha.Enabled = dim.Enabled = solveNonlinear.Enabled = true;
+            double time_0 = (DateTime.Now - startTime).TotalMilliseconds;
             statusStrip1.Items[1].Text = "    Calculation time  =  " + time_0.ToString("0.00") + "   ms  ";
             statusStrip1.Refresh();
 
@@ -720,7 +703,7 @@ namespace Experiments_cs
                 // 3·2·x = 6x. When r exceeds k the derivative is zero, so y stays 0.
                 y = Complex.Pow(x, k - r);
                 for (int i = 0; i < r; i++)
-                { y *= (Complex)(k - i); }
+                { y *= k - i; }
             }
             return y;
         }

@@ -122,7 +122,7 @@ namespace Experiments_cs
 			dox.Add(dx);
 
         // Reverse creates a new array, so the first array stored in dox keeps its ascending order.
-        dx = (double []) dx.Reverse<double>().ToArray();
+        dx = dx.Reverse<double>().ToArray();
 
 			dox.Add(dx);
 
@@ -388,7 +388,7 @@ namespace Experiments_cs
 				n++;
 			} while (n < dx);
 
-			time13 = Convert.ToDouble((DateTime.Now - time1).TotalMilliseconds/1000);
+			time13 = (DateTime.Now - time1).TotalMilliseconds/1000;
 
 			textBox13.Text = " czas " + n.ToString("G4") + " PowC0    =  " + time13.ToString("0.00") + " s";
 			textBox13.BackColor = System.Drawing.Color.PaleGreen;
@@ -406,7 +406,7 @@ namespace Experiments_cs
 				n++;
 			} while (n < dx);
 
-			time9 = Convert.ToDouble((DateTime.Now - time2).TotalMilliseconds/1000);
+			time9 = (DateTime.Now - time2).TotalMilliseconds/1000;
 			textBox9.Text = " czas " + n.ToString("G4") + " PowC     =  " + time9.ToString("0.00") + " s";
 			textBox9.BackColor = System.Drawing.Color.LightBlue;
 			textBox9.Refresh();
@@ -427,7 +427,7 @@ namespace Experiments_cs
 				n++;
 			} while (n < dx);
 
-			time8 = Convert.ToDouble((DateTime.Now - time3).TotalMilliseconds/1000);
+			time8 = (DateTime.Now - time3).TotalMilliseconds/1000;
 			textBox8.Text = " czas " + n.ToString("G4") + " SqrtC    =  " + time8.ToString("0.00")+" s";
 			textBox8.BackColor = System.Drawing.Color.Beige;
 			textBox8.Refresh();
@@ -583,7 +583,7 @@ namespace Experiments_cs
 
 			// With the inverse, Y is not the solution, so this value has no meaning and its box is
 			// hidden.
-			var s = (double)0;
+			double s = 0;
 			for (int i = kete; i < col; i++)
 				for (int rw = kete; rw < row; rw++)
 					s +=  ( X[rw, i] - Y[rw, i] ).Magnitude;
@@ -640,7 +640,7 @@ namespace Experiments_cs
 
 			Solve_Matrix.BackColor = Color.Transparent;
 			DateTime time2 = DateTime.Now;
-			double dTs = Convert.ToDouble( (time2-time1).TotalMilliseconds );
+			double dTs = (time2-time1).TotalMilliseconds;
 			statusStrip1.Items[1].Text = "    Calculation time  =  "+dTs.ToString("0.00")+"  ms  ";
 			statusStrip1.Refresh();
 		} // Solve_Linear_System_1_Click
@@ -794,7 +794,7 @@ namespace Experiments_cs
 
 			solve2.BackColor = Color.Transparent;     
 			DateTime time2 = DateTime.Now;
-			double dTs = Convert.ToDouble( (time2-time1).TotalMilliseconds );
+			double dTs = (time2-time1).TotalMilliseconds;
 			statusStrip1.Items[1].Text = "    Calculation time  =  "+dTs.ToString("0.00")+"   ms  ";
 			statusStrip1.Refresh();
 		} // Solve_Linear_System_2_Click

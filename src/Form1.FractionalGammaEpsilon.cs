@@ -82,11 +82,10 @@ namespace Experiments_cs
         private void Gamma_Click(object sender, EventArgs e)//============================================================Gamma_Click
         {
             DateTime time1 = DateTime.Now;
-            StatusStrip strip=statusStrip1;
-            strip.Items[0].Text = time1.ToString();
-            strip.Items[1].Text = "         ......???..........";
-            strip.Items[1].BackColor = Color.Beige;
-            strip.Refresh();
+            statusStrip1.Items[0].Text = time1.ToString();
+            statusStrip1.Items[1].Text = "         ......???..........";
+            statusStrip1.Items[1].BackColor = Color.Beige;
+            statusStrip1.Refresh();
             int xB = tB_xB.Value, xE = tB_xE.Value;
             // The range must be at least one unit wide, otherwise δx would be zero or negative and
             // the loop below would not advance.
@@ -204,12 +203,12 @@ namespace Experiments_cs
                     // the partial list.
                     if (chB_ζ_write.Checked) ZAPIS_do_pliku_txt_RTB(rTB_ζ);
                 }
-            double tt= Convert.ToDouble((DateTime.Now - time1).TotalMilliseconds);
-            strip.Items[1].Text = "    Calculation time  =  " + tt.ToString("000 000") + "  ms";
+            double tt= (DateTime.Now - time1).TotalMilliseconds;
+            statusStrip1.Items[1].Text = "    Calculation time  =  " + tt.ToString("000 000") + "  ms";
             // Controls disabled at the start are re-enabled only here, after all plotting and zeta
             // output.
             cB_N.Enabled = gB11.Enabled = cB_inv.Enabled = plot_Gamma.Enabled = true;
-            strip.Items[1].BackColor = Color.Aquamarine;
+            statusStrip1.Items[1].BackColor = Color.Aquamarine;
         }
         private void bAxisYup_Click(object sender, EventArgs e)
         {

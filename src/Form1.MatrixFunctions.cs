@@ -12,8 +12,7 @@ namespace Experiments_cs {
 
             // Both controls are disabled while the run lasts and are enabled again only at the end
             // of this method.
-            Button bz = functions_of_A;
-            bz.Enabled = nUD_dim.Enabled = false; // prevent new input
+            functions_of_A.Enabled = nUD_dim.Enabled = false; // prevent new input
 
             double res;
             // Grey is reset first so a yellow or green colour from an earlier run is never left
@@ -508,7 +507,7 @@ namespace Experiments_cs {
             }
 
             // stop
-            bz.Enabled = nUD_dim.Enabled = true;
+            functions_of_A.Enabled = nUD_dim.Enabled = true;
         }               // Matrix_Function
     }                   // * * * class Form1  * * *  inherited from Form
 }                       // * * * namespace  * * *

@@ -79,8 +79,8 @@ namespace Experiments_cs
                 if (nr == 10) rB_f10.Checked = true;
                 if (nr == 11) rB_f11.Checked = true;                       
                 if (nr == 12) rB_f12.Checked = true;
-                tB_t0.Value = (Int16)System.Convert.ToInt16(W[2]);                                            tB_t0.Refresh();
-                tB_δ.Value = (Int16)System.Convert.ToInt16(W[3]);                                           tB_δ.Refresh();
+                tB_t0.Value = System.Convert.ToInt16(W[2]);                                            tB_t0.Refresh();
+                tB_δ.Value = System.Convert.ToInt16(W[3]);                                           tB_δ.Refresh();
 
                 p = System.Convert.ToInt32(W[4]);
                 nUD_p.Value = p;                                                         nUD_p.Refresh();  
@@ -310,7 +310,7 @@ namespace Experiments_cs
              {
                  // Samples fall at (i + T0)·Dt, so with δ = 0 the first sample is at t = 0.
                  time[i] = (i + T0) * Dt;
-                 DFTzad[i] = (Complex) f(f_base * time[i], a, hmax_real);
+                 DFTzad[i] = f(f_base * time[i], a, hmax_real);
              }
 
                 for (int i = 0; i < chart_time.Series.Count; i++) chart_time.Series[i].Points.Clear();
@@ -757,7 +757,7 @@ namespace Experiments_cs
                 dGV_bin.Columns[2].HeaderCell.Value = "decimal of inverted binary";
             }
             //*****************************************
-            double diffcz = Convert.ToDouble((DateTime.Now - czas).TotalMilliseconds);
+            double diffcz = (DateTime.Now - czas).TotalMilliseconds;
 
             statusStrip1.Items[1].Text = "    Calculation time  =  " + diffcz.ToString("000 000") + "  ms  ";
             

@@ -397,8 +397,6 @@ namespace Experiments_cs
             // scroll bar. For example, K = 3 and w = 80 give 65 + 19 + 240 = 324 if 305 < Wmax;
             // otherwise the width is Wmax.
             D.Width = W1 + K * w < Wmax ? W1 + 19 + K * w : Wmax;
-
-            D.Width = W1 + K * w < Wmax ? W1 + 19 + K * w : Wmax;
             // Two extra rows of height cover the column header and the margin. For example, I = 4
             // and h = 22 give 20 + 6·22 = 152.
             D.Height = 20 + (I + 2) * h;

@@ -438,12 +438,11 @@ namespace Experiments_cs
                         if (d <= 0)
                         {//Jeżeli żadne z p/q zespolone
                             // Trigonometric form for three real roots. For d ≤ 0 with q < 0,
-                            // |r/iw³| ≤ 1, so Math.Acos has a valid argument. 1.0471975511965976
-                            // is π/3.
+                            // |r/iw³| ≤ 1, so Math.Acos has a valid argument.
                             Aa = Math.Acos(r / iw3);
                             n[1] = -2 * iw * Math.Cos(Aa / 3);
-                            n[2] = 2 * iw * Math.Cos(1.0471975511965976 - Aa / 3);
-                            n[3] = 2 * iw * Math.Cos(1.0471975511965976 + Aa / 3);
+                            n[2] = 2 * iw * Math.Cos(Math.PI / 3 - Aa / 3);
+                            n[3] = 2 * iw * Math.Cos(Math.PI / 3 + Aa / 3);
                         }
                         else
                         {
@@ -635,7 +634,7 @@ namespace Experiments_cs
                 {
                     f0x0[i] = 0;
                     foreach (int j in w)
-                        f0x0[i] += (Double)2 * xf[j] * F[j, i];
+                        f0x0[i] += 2 * xf[j] * F[j, i];
                 }
 
                 // The step length a is taken from the linearised model f(x − a·g) ≈ f − a·J·g. The
@@ -744,7 +743,7 @@ namespace Experiments_cs
             {
                 w[i] = 0;
                 foreach (int j in q)
-                    w[i] += (Double)2 * AA[j, i] * f0p0[j];
+                    w[i] += 2 * AA[j, i] * f0p0[j];
             }
 
             #endregion
@@ -807,7 +806,7 @@ namespace Experiments_cs
                 {
                     f0x[i] = 0;
                     foreach (int j in q)
-                        f0x[i] += (Double)2 * AA[j, i] * f0p0[j];
+                        f0x[i] += 2 * AA[j, i] * f0p0[j];
                 }
 
                 #endregion
@@ -934,7 +933,7 @@ namespace Experiments_cs
             {
                 z[i] = 0;
                 foreach (int j in q)
-                    z[i] += (Double)2 * AA[j, i] * f0x1[j];
+                    z[i] += 2 * AA[j, i] * f0x1[j];
             }
 
             #endregion
@@ -1002,7 +1001,7 @@ namespace Experiments_cs
                     u[i] = f0x[i] - x[i];
                     y[i] = 0;
                     foreach (int j in q)//3
-                        y[i] += (Double)2 * AA[j, i] * f0x1[j];
+                        y[i] += 2 * AA[j, i] * f0x1[j];
                     g[i] = y[i] - z[i];
                 }
                 #endregion
@@ -1121,7 +1120,7 @@ namespace Experiments_cs
             Complex[,] C = new Complex[n, n];
             for (int i = 0; i < n; i++)
                 for (int j = 0; j < n; j++)
-                    C[i, j] = (Complex)coeff * A[i, j];
+                    C[i, j] = coeff * A[i, j];
             return C;
         }
 
@@ -1149,7 +1148,7 @@ namespace Experiments_cs
 
             for (int i = 0; i < m; i++)
                 for (int j = 0; j < n; j++)
-                    t += (Double)(A[i, j] - B[i][j]).Magnitude;
+                    t += (A[i, j] - B[i][j]).Magnitude;
 
             return t;
         }
@@ -1639,8 +1638,8 @@ namespace Experiments_cs
                 {
                     for (int j = 0; j < n / 2; j++)
                     {
-                        X[i] = X[i] + (Complex)(1.0 / n) * v[2 * j] * PowC(Math.E, tsi * U * 2 * Math.PI * i * 2 * j / n) +
-                            (Complex)(1.0 / n) * v[2 * j + 1] * PowC(Math.E, tsi * U * 2 * Math.PI * i * (2 * j + 1) / n);
+                        X[i] = X[i] + 1.0 / n * v[2 * j] * PowC(Math.E, tsi * U * 2 * Math.PI * i * 2 * j / n) +
+                            1.0 / n * v[2 * j + 1] * PowC(Math.E, tsi * U * 2 * Math.PI * i * (2 * j + 1) / n);
                     }
                 }
                 X[n] = (Complex)count;
@@ -2014,7 +2013,7 @@ namespace Experiments_cs
                 return (Complex)Math.Sqrt(2 * Math.PI) * PowC(zz + Γstirlinglimit, zz + 0.5) * ExpC(-zz - Γstirlinglimit) * An;
             }
 
-            return (Complex)0.0;
+            return 0.0;
         }
 
         /// <summary>
@@ -2193,7 +2192,7 @@ namespace Experiments_cs
 
         //Test functions f(x,Δx,µ)
         public static Double ObjectiveFunction0(Double x, Double Δx, Double µ) { return Math.Pow(x, µ); }
-        public static Double ObjectiveFunction1(Double x, Double Δx, Double µ) { double d = x - Δx; return (Double)2 + 1 * Math.Cos(d) + 5 * Math.Sin(5 * d) + 2 * Math.Sin(µ * d); }
+        public static Double ObjectiveFunction1(Double x, Double Δx, Double µ) { double d = x - Δx; return 2 + 1 * Math.Cos(d) + 5 * Math.Sin(5 * d) + 2 * Math.Sin(µ * d); }
         public static Double ObjectiveFunction2(Double x, Double Δx, Double µ) { double d = x - Δx; return 3 * Math.Cos(µ * d); }
         /// <summary>
         /// Uses sin(µd)/d, with the limit value µ at d = 0, so the result is 2µ there.
@@ -2205,12 +2204,12 @@ namespace Experiments_cs
         public static Double ObjectiveFunction8(Double x, Double Δx, Double µ) { Double e = Math.IEEERemainder(x - Δx, 2 * Math.PI / µ), a = 0; if (Math.Sign(Math.Sin(e)) >= 0) a = (e - Math.PI / 2) / Math.PI; else a = -0.5 - e / Math.PI; return µ * (a + 0.5); }
 
         public static Double ObjectiveFunction7(Double x, Double Δx, Double µ) { return Math.Abs(Math.Sin(Math.IEEERemainder(x - Δx, 2 * Math.PI))); }
-        public static Double ObjectiveFunction9(Double x, Double Δx, Double µ) { Double d = Math.IEEERemainder(x - Δx, 2 * Math.PI); if (d < 0) d += 2 * Math.PI; return d * d / Math.PI / Math.PI / (Double)4.0; }
+        public static Double ObjectiveFunction9(Double x, Double Δx, Double µ) { Double d = Math.IEEERemainder(x - Δx, 2 * Math.PI); if (d < 0) d += 2 * Math.PI; return d * d / Math.PI / Math.PI / 4.0; }
         /// <summary>
         /// −ln(2·sin(|e|/2)) goes to infinity at e = 0. That point returns 0 instead.
         /// </summary>
         public static Double ObjectiveFunction10(Double x, Double Δx, Double µ) { Double e = Math.Sin(Math.Abs(Math.IEEERemainder(x - Δx, 2 * Math.PI) / 2)); if (e == 0) return 0; else return -Math.Log(2 * e); }
-        public static Double ObjectiveFunction11(Double x, Double Δx, Double µ) { Double e = Math.IEEERemainder(x - Δx, 2 * Math.PI), r = Math.Exp(2 * e) * (Math.PI - e) * e / (Double)200; if (Math.Sign(Math.Sin(e)) >= 0) { e = e - Math.PI; r = -Math.Exp(2 * e) * (Math.PI - e) * e / (Double)200; }return 250 * r; }
-        public static Double ObjectiveFunction12(Double x, Double Δx, Double µ) { Double e = Math.IEEERemainder(x - Δx, 2 * Math.PI), r = -Math.Exp(2 * e) * (Math.PI - e) * e / (Double)200; if (Math.Sign(Math.Sin(e)) >= 0) { e = e - Math.PI; r = -Math.Exp(2 * e) * (Math.PI - e) * e / (Double)200; }return 250 * r; }
+        public static Double ObjectiveFunction11(Double x, Double Δx, Double µ) { Double e = Math.IEEERemainder(x - Δx, 2 * Math.PI), r = Math.Exp(2 * e) * (Math.PI - e) * e / 200; if (Math.Sign(Math.Sin(e)) >= 0) { e = e - Math.PI; r = -Math.Exp(2 * e) * (Math.PI - e) * e / 200; }return 250 * r; }
+        public static Double ObjectiveFunction12(Double x, Double Δx, Double µ) { Double e = Math.IEEERemainder(x - Δx, 2 * Math.PI), r = -Math.Exp(2 * e) * (Math.PI - e) * e / 200; if (Math.Sign(Math.Sin(e)) >= 0) { e = e - Math.PI; r = -Math.Exp(2 * e) * (Math.PI - e) * e / 200; }return 250 * r; }
     }
 }
