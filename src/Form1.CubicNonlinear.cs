@@ -276,16 +276,16 @@ namespace Experiments_cs
             #endregion
 
             // porównanie metod 
-            double text = 0;
+            double vietaError = 0;
 
             #region twierdzenie Vietea i wykresy
             // Vieta's relations for a·x³+b·x²+c·x+f: sum of roots = -b/a, sum of pairwise products
             // = c/a, product = -f/a; the sum of the three residual magnitudes is 0 for exact
             // roots.
-            text += (x3[1] + x3[2] + x3[3] + b / a).Magnitude;
-            text += (x3[1] * x3[2] + x3[2] * x3[3] + x3[3] * x3[1] - c / a).Magnitude;
-            text += (x3[1] * x3[2] * x3[3] + f / a).Magnitude;
-            tB_Vietea.Text = text.ToString();
+            vietaError += (x3[1] + x3[2] + x3[3] + b / a).Magnitude;
+            vietaError += (x3[1] * x3[2] + x3[2] * x3[3] + x3[3] * x3[1] - c / a).Magnitude;
+            vietaError += (x3[1] * x3[2] * x3[3] + f / a).Magnitude;
+            tB_Vietea.Text = vietaError.ToString();
 
             // wykres funkcji
 

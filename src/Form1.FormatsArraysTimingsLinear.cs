@@ -452,8 +452,8 @@ namespace Experiments_cs
 			// "True" solves a zero-based system; "False" shifts to one-based indexing and enlarges
 			// both sizes by one so row and column 0 stay unused.
 			bool linsolve = Convert.ToBoolean(comboBox4.Text);
-			int kete;
-			kete = ( linsolve ) ?  0  :  1;
+			int first;
+			first = ( linsolve ) ?  0  :  1;
 
           K.Enabled = true;
 			  int row = (int)W.Value, col = (int)K.Value;
@@ -481,31 +481,31 @@ namespace Experiments_cs
 			tB3.Text = "columns of X hidden = ....";
 			if (rB_real.Checked)
 			{
-				for (int rw = kete; rw < row; rw++)
+				for (int rw = first; rw < row; rw++)
 				{
-					for (int cl = kete; cl < row; cl++)
+					for (int cl = first; cl < row; cl++)
 					{ 
 						if( (rw==cl) && cB_zero_diagonal.Checked)   A[rw,cl] = 0.00;
-						else                                        A[rw, cl] = 1.0*1/(rw + cl + 1.0 - 2*kete);
+						else                                        A[rw, cl] = 1.0*1/(rw + cl + 1.0 - 2*first);
 					}
 				}
 				if (cB_dependent.Checked)
-					for (int cl = kete; cl < row; cl++)      A[row-1, cl] = A[row-2,cl];
-				for (int rw = kete; rw < row; rw++)
+					for (int cl = first; cl < row; cl++)      A[row-1, cl] = A[row-2,cl];
+				for (int rw = first; rw < row; rw++)
 				{
-					for (int cl = kete; cl < col; cl++)
+					for (int cl = first; cl < col; cl++)
 					{
 						// Y is the known solution; Z = A*Y is the right-hand side built from it.
 						Y[rw, cl] = row + 1 - rw * 2.0;
 						toolTip1.SetToolTip(this.cB_dependent, " the dependent system is set - two rows are identical - rank equals to: n-1 ");
 					}
 				}
-				for (int rw = kete; rw < row; rw++)
+				for (int rw = first; rw < row; rw++)
 				{
-					for (int cl = kete; cl < col; cl++)
+					for (int cl = first; cl < col; cl++)
 					{
 						Z[rw][cl] *= 0.0;
-						for (int elem = kete; elem < row; elem++)
+						for (int elem = first; elem < row; elem++)
 							Z[rw][cl] += A[rw,elem] * Y[elem,cl];
 					}
 				}     
@@ -513,27 +513,27 @@ namespace Experiments_cs
     
 			if (rB_cmpl.Checked)
 			{
-				for (int rw = kete; rw < row; rw++)
+				for (int rw = first; rw < row; rw++)
 				{
-					for (int cl = kete; cl < row; cl++)
+					for (int cl = first; cl < row; cl++)
 					{
 						if ((rw == cl) && cB_zero_diagonal.Checked) A[rw, cl] = 0.00;
-						else                                        A[rw, cl] = 1.0*1/(rw + cl * b + 1.0 - 2 * kete);   
+						else                                        A[rw, cl] = 1.0*1/(rw + cl * b + 1.0 - 2 * first);   
 					}
 				}
 				if (cB_dependent.Checked) 
-				  for (int cl=kete; cl<row; cl++)	A[kete + 1,cl] = A[kete,cl];
-				for (int rw=kete; rw<row; rw++)
+				  for (int cl=first; cl<row; cl++)	A[first + 1,cl] = A[first,cl];
+				for (int rw=first; rw<row; rw++)
 				{
-					for (int cl=kete; cl<col; cl++)		
+					for (int cl=first; cl<col; cl++)		
             Y[rw,cl] = row - rw * 2.0 - b * cl + rw * 0.5 * b;  
 				}
-				for (int rw = kete; rw < row; rw++)
+				for (int rw = first; rw < row; rw++)
 				{
-					for (int cl = kete; cl < col; cl++)
+					for (int cl = first; cl < col; cl++)
 					{
 						Z[rw][cl] *= 0.0;
-						for (int elem = kete; elem < row; elem++)
+						for (int elem = first; elem < row; elem++)
 							Z[rw][cl] += A[rw, elem] * Y[elem, cl];
 					}
 				}
@@ -541,9 +541,9 @@ namespace Experiments_cs
 
 			if (this.check_A_1.Checked)
 			{
-				for (int rw = kete; rw < row; rw++)
+				for (int rw = first; rw < row; rw++)
 				{
-					for (int cl = kete; cl < col; cl++)
+					for (int cl = first; cl < col; cl++)
 					{
 						if( rw == cl ) Z[rw][cl] = 1.0; else Z[rw][cl] = 0.0;
 		    }
@@ -557,18 +557,18 @@ namespace Experiments_cs
 
             tB_err_X0.Visible = tB_ΔX.Visible = true;
             // Measures how well Z reproduces A*Y, the rounding in forming B.
-            double jk20 = NumericalToolkit.Error(NumericalToolkit.MultiplyMatrices(A, Y), Z);
+            double residual = NumericalToolkit.Error(NumericalToolkit.MultiplyMatrices(A, Y), Z);
 			if (check_A_1.Checked)
 			{       
 				tB_err_X0.Visible = tB_ΔX.Visible = false;    // no error X_sol - X_hidden  exist
 			}
 			else 
                     tB_err_X0.Text = "Error = sum of modules [AX_hidden-B] i,k = "; 
-			tB_err_X0.Text += jk20.ToString("G2");
-			if (jk20 > 1e-7) tB_err_X0.BackColor = System.Drawing.Color.Red;
+			tB_err_X0.Text += residual.ToString("G2");
+			if (residual > 1e-7) tB_err_X0.BackColor = System.Drawing.Color.Red;
 			else             tB_err_X0.BackColor = System.Drawing.Color.Yellow;
 			// Checked last so it overrides yellow when the error is below 1e-15.
-			if (jk20 < 1e-15) tB_err_X0.BackColor = System.Drawing.Color.LawnGreen;
+			if (residual < 1e-15) tB_err_X0.BackColor = System.Drawing.Color.LawnGreen;
 
 			//---- calculation of total error =  AX-Y
 			XAXB = NumericalToolkit.MultiplyMatrices(A, X);
@@ -584,8 +584,8 @@ namespace Experiments_cs
 			// With the inverse, Y is not the solution, so this value has no meaning and its box is
 			// hidden.
 			double s = 0;
-			for (int i = kete; i < col; i++)
-				for (int rw = kete; rw < row; rw++)
+			for (int i = first; i < col; i++)
+				for (int rw = first; rw < row; rw++)
 					s +=  ( X[rw, i] - Y[rw, i] ).Magnitude;
 		    
 			tB_ΔX.Text = "Error = sum of modules [X_sol-X_hidden] i,k = " + s.ToString("G2");
@@ -602,9 +602,9 @@ namespace Experiments_cs
 				Tabelka_dataGridView(sol, row, col, 80, 20, 605);
 				Tabelka_dataGridView(X_hidden, row, col, 80, 20, 605);
 
-				for (int rw = kete; rw < row; rw++)
+				for (int rw = first; rw < row; rw++)
 				{
-					for (int cl = kete; cl < col; cl++)
+					for (int cl = first; cl < col; cl++)
 					{										
             if ( check_A_1.Checked )
 				    {
@@ -663,16 +663,16 @@ namespace Experiments_cs
 			matrix.Columns.Clear();
 
 			double w = double.Parse(cB_w.Text);  // 0.1 - 1.999...
-			double jk20;
+			double residual;
 			double epx = 1e-7;
 			tB_err_x0m.BackColor = System.Drawing.Color.Red;
 
 			bool linsolve = Convert.ToBoolean(comboBox5.Text);
-			int kete;
-      kete = ( linsolve ) ?  0  :  1;
+			int first;
+      first = ( linsolve ) ?  0  :  1;
 			int row = (int)rows.Value;
 			// Bandwidth limit: the half bandwidth cannot reach beyond the last row.
-			nUD_m0.Maximum = row-1-kete;   
+			nUD_m0.Maximum = row-1-first;   
 			int mm0 = (int)nUD_m0.Value;
 
 			int mm = ( mm0 < row-1  ) ? mm0 : row-1;
@@ -687,7 +687,7 @@ namespace Experiments_cs
 			Complex Z;
 			double z0;
 
-			for (int rw=kete; rw<row; rw++)
+			for (int rw=first; rw<row; rw++)
 			{
 				for (int cl=0; cl<=mm; cl++)
 				{
@@ -695,7 +695,7 @@ namespace Experiments_cs
 					else    	aij[rw,cl] = 1.0/(rw + cl + b + Complex.One);
 				}
 			}
-			for (int rw=kete; rw<row; rw++)
+			for (int rw=first; rw<row; rw++)
 			{
 				for (int cl=0; cl<=mm; cl++)
 				{
@@ -706,22 +706,22 @@ namespace Experiments_cs
 				}
 			}
 			// Mirrors the upper band to the lower half to make A symmetric.
-			for (int rw=kete; rw<row; rw++)  
+			for (int rw=first; rw<row; rw++)  
 			{
-				for (int cl=kete; cl<rw; cl++)
+				for (int cl=first; cl<rw; cl++)
 				  A[rw,cl] = A[cl,rw];
 			}
-			for (int rw=kete; rw<row; rw++)
+			for (int rw=first; rw<row; rw++)
 			{
         x0m[rw] = (row-rw*2)*(2.0-1.0*b);
 				// Shifts the known solution only in the SOR case, so the two methods solve
 				// different test systems.
 				if(SOR.Checked)  x0m[rw] += 1.0;
 			}
-			for (int rw=kete; rw<row; rw++)  
+			for (int rw=first; rw<row; rw++)  
 			{
 				xm[rw] = 0.00;  // Complex
-				for (int cl=kete; cl<row; cl++)
+				for (int cl=first; cl<row; cl++)
 					xm[rw] += A[rw,cl]*x0m[cl]; 	
 			}
 
@@ -743,11 +743,11 @@ namespace Experiments_cs
 			if (showGrids.Checked) 
 			{
   				    Tabelka_dataGridView(vector, row, 1, 140, 20, 210); 
-				    for (int rw = kete; rw < row; rw++) vector[0, rw].Value = x_row[rw].ToString("G2");
+				    for (int rw = first; rw < row; rw++) vector[0, rw].Value = x_row[rw].ToString("G2");
           
               Tabelka_dataGridView(matrix, row, row, 100, 20, 870); 
-				    for (int cl = kete; cl < row; cl++)
-				        for (int rw = kete; rw < row; rw++)
+				    for (int cl = first; cl < row; cl++)
+				        for (int rw = first; rw < row; rw++)
 				        {
         				    matrix[cl, rw].Value = AN[rw, cl].ToString("G2");
 				            if (AN[rw, cl] != 0) matrix[cl, rw].Style.BackColor = System.Drawing.Color.Yellow;
@@ -756,37 +756,37 @@ namespace Experiments_cs
             
 	        // Residual of the known solution; it shows rounding in building b, not solver error.
 	        Z = 0.0;
-	        jk20 = 0;
-	        for (int rw=kete; rw<row; rw++) 
+	        residual = 0;
+	        for (int rw=first; rw<row; rw++) 
 		  {
 		        Z = xm[rw];
-		        for (int cl=kete; cl<row; cl++)  
+		        for (int cl=first; cl<row; cl++)  
 			    Z -= A[rw,cl]*x0m[cl];
-		        jk20 += Z.Magnitude; 
+		        residual += Z.Magnitude; 
 		  }
-	        tB_err_x0m.Text = "Error = sum of modules A[i,j]*x0[j] - b[i] = " + jk20.ToString("G2");
-		    if (jk20 > 1e-7) 
+	        tB_err_x0m.Text = "Error = sum of modules A[i,j]*x0[j] - b[i] = " + residual.ToString("G2");
+		    if (residual > 1e-7) 
 			tB_err_x0m.BackColor = System.Drawing.Color.Red;
 			  else             tB_err_x0m.BackColor = System.Drawing.Color.Yellow;
-			if (jk20 < 1e-15) tB_err_x0m.BackColor = System.Drawing.Color.LawnGreen;
+			if (residual < 1e-15) tB_err_x0m.BackColor = System.Drawing.Color.LawnGreen;
 
 	        Z = 0.00;
-	        jk20 = 0.00;
-	        for (int rw=kete; rw<row; rw++) 
+	        residual = 0.00;
+	        for (int rw=first; rw<row; rw++) 
 		  {
 		        Z = xm[rw];
-		        for (int cl=kete; cl<row; cl++)  
+		        for (int cl=first; cl<row; cl++)  
 			    Z -= A[rw,cl] * x_row[cl];	 // x[cl] -> solved algorithm
-		        jk20 += Z.Magnitude; 
+		        residual += Z.Magnitude; 
 		  }
-	   tB_err_xm.Text = "Error = sum of modules A[i,j]*x[j] - b[i] = " + jk20.ToString("G2");
-	     if (jk20 > 1e-7) tB_err_xm.BackColor = System.Drawing.Color.Red;
+	   tB_err_xm.Text = "Error = sum of modules A[i,j]*x[j] - b[i] = " + residual.ToString("G2");
+	     if (residual > 1e-7) tB_err_xm.BackColor = System.Drawing.Color.Red;
 	     else             tB_err_xm.BackColor = System.Drawing.Color.Yellow;
-	     if (jk20 < 1e-15) tB_err_xm.BackColor = System.Drawing.Color.LawnGreen;
+	     if (residual < 1e-15) tB_err_xm.BackColor = System.Drawing.Color.LawnGreen;
 
           z0 = 0.0;
           // Distance of the computed solution from the known one, summed over the used rows.
-          for (int rw=kete; rw<row; rw++)  z0 += (x_row[rw]-x0m[rw]).Magnitude;  
+          for (int rw=first; rw<row; rw++)  z0 += (x_row[rw]-x0m[rw]).Magnitude;  
           tB_Δxm.Text = "Error = sum of modules x[i] - x0[i] = " + z0.ToString("G2"); 
 		    if (z0 > 1e-7) tB_Δxm.BackColor = System.Drawing.Color.Red;
 	        else           tB_Δxm.BackColor = System.Drawing.Color.Yellow;

@@ -191,13 +191,13 @@ namespace Experiments_cs
                 }//Γζ_1
             }
             int N_z = 10; 
-            string[] zzgg = new string[1+N_z];
+            string[] zetaLines = new string[1+N_z];
             if (chB_ζ.Checked)
                 for (int i= N_z; i>=1; i--)
                 {
                     Decimal z = NumericalToolkit.dzeta(i);
-                    zzgg[i]=i.ToString("00")+"  :  " + z.ToString("0.000000000000000000000000000000") + ",";
-                    rTB_ζ.Lines = zzgg;
+                    zetaLines[i]=i.ToString("00")+"  :  " + z.ToString("0.000000000000000000000000000000") + ",";
+                    rTB_ζ.Lines = zetaLines;
                     rTB_ζ.Refresh();
                     // When saving is enabled, the file is written on every pass, so it grows with
                     // the partial list.
@@ -239,36 +239,36 @@ namespace Experiments_cs
         private void zero_maszynowe_Click(object sender, EventArgs e)
         {
             //bez optymalizacji    
-            float x_f, deltahalf_f = 1.0f; int t = 0; double x_d, deltahalf_d = 1.0; int t_f = 0;
+            float x_f, deltahalf_f = 1.0f; int t_f = 0; double x_d, deltahalf_d = 1.0; int t_d = 0;
 
             // Halving stops at the first δ for which 1 + δ rounds to exactly 1. The reported δ is
-            // therefore half the spacing above 1.0. For float this gives t = 24 and δ = 2^−24 ≈
+            // therefore half the spacing above 1.0. For float this gives t_f = 24 and δ = 2^−24 ≈
             // 5.96e-8.
             do
             {
-                t += 1;
+                t_f += 1;
                 deltahalf_f /= 2;
                 x_f = 1.0f + deltahalf_f;
             } while (x_f > 1.0f);
-            tB6f.Text = "Liczba dzieleń 1.0  float przez 2 wynosi:  " + t.ToString() + "  -->   dokładność maszynowa float  = " + deltahalf_f.ToString();
-            // For double the same loop gives t = 53 and δ = 2^−53 ≈ 1.11e-16.
+            tB6f.Text = "Liczba dzieleń 1.0  float przez 2 wynosi:  " + t_f.ToString() + "  -->   dokładność maszynowa float  = " + deltahalf_f.ToString();
+            // For double the same loop gives t_d = 53 and δ = 2^−53 ≈ 1.11e-16.
             do
             {
-                t_f += 1;
+                t_d += 1;
                 deltahalf_d /= 2;
                 x_d = 1.0 + deltahalf_d;
             } while (x_d > 1.0);
-            tB6d.Text = "Liczba dzieleń 1.0  double przez 2 wynosi:  " + t_f.ToString() + " -->   dokładność maszynowa ( >1) double = " + deltahalf_d.ToString();
+            tB6d.Text = "Liczba dzieleń 1.0  double przez 2 wynosi:  " + t_d.ToString() + " -->   dokładność maszynowa ( >1) double = " + deltahalf_d.ToString();
             // The counter and δ are reset so that the "!= 1" test starts again from 1.0. In IEEE
             // double this gives the same count as the "> 1" test.
-            deltahalf_d = 1.0; t_f = 0;
+            deltahalf_d = 1.0; t_d = 0;
             do
             {
-                t_f += 1;
+                t_d += 1;
                 deltahalf_d /= 2;
                 x_d = 1.0 + deltahalf_d;
             } while (x_d != 1.0);
-            tB6g.Text = "Liczba dzieleń 1.0  double przez 2 wynosi:  " + t_f.ToString() + " -->   dokładność maszynowa (!=1) double = " + deltahalf_d.ToString();
+            tB6g.Text = "Liczba dzieleń 1.0  double przez 2 wynosi:  " + t_d.ToString() + " -->   dokładność maszynowa (!=1) double = " + deltahalf_d.ToString();
 
         }
 

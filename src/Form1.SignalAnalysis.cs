@@ -119,26 +119,26 @@ namespace Experiments_cs
             // Sample spacing for one period; with T = 1 and N = 16, Dt = 0.0625.
             Dt = T / N;
             // for graph display on Y-axis maximum amplitude adjust
-            double hmax_real = 0, hmax_Button3;                                                             
-            // hmax_Button3 stays +∞ for waveforms with no chosen top harmonic, so the N <= 2·hmax
+            double hmax_real = 0, hmax;                                                             
+            // hmax stays +∞ for waveforms with no chosen top harmonic, so the N <= 2·hmax
             // test below always marks them red: no finite sampling rate satisfies the theorem for
             // them.
-            hmax_Button3 = double.PositiveInfinity;
+            hmax = double.PositiveInfinity;
             //*******
             cB1.Enabled = cB2.Enabled = nUD_hmax.Enabled = nUD_max.Enabled  = false;
             if (rB_f1.Checked == true)
             {                                                           nUD_hmax.Enabled = true;
-                hmax_Button3 = System.Convert.ToInt32(nUD_hmax.Value);  hmax_real = hmax_Button3;
+                hmax = System.Convert.ToInt32(nUD_hmax.Value);  hmax_real = hmax;
             }
             //*******
             if (rB_f2.Checked == true)
             {                                                           cB1.Enabled = true;
-                hmax_Button3 = double.Parse(cB1.Text);                  hmax_real = hmax_Button3;   
+                hmax = double.Parse(cB1.Text);                  hmax_real = hmax;   
             }
             //*******
             if (rB_f3.Checked == true)
             {                                                           nUD_max.Enabled = true;
-                hmax_Button3 = System.Convert.ToInt32(nUD_max.Value);   hmax_real = hmax_Button3;
+                hmax = System.Convert.ToInt32(nUD_max.Value);   hmax_real = hmax;
             }
             //*******                                                                                                
             if (rB_f4.Checked == true || rB_f5.Checked == true || rB_f8.Checked == true)
@@ -153,13 +153,13 @@ namespace Experiments_cs
             // Sampling-theorem check: fp = N/T must exceed 2·hmax/T. Equality is handled
             // separately below because it meets the bound but leaves the top harmonic ambiguous in
             // the DFT.
-            if (N <= 2 * hmax_Button3)                               tB_Kotielnikov.BackColor = Color.Red;
+            if (N <= 2 * hmax)                               tB_Kotielnikov.BackColor = Color.Red;
             else                        tB_Kotielnikov.BackColor = Color.LightGreen;
             tB_Kotielnikov.Text = " fp = " + N.ToString() + "/T      fmin = 2*hmax/T = "
-                                  + (2.0D * hmax_Button3).ToString() + "/T";
+                                  + (2.0D * hmax).ToString() + "/T";
             string tekst_zadania_twierdzenie_spelnione_DFTmoze_nie_wyznaczyc_wlasciwie_najwiekszej_czestotliwosci = "Theorem of S-K is satisfied, but DFT tool may not enable to present correctly the highest frecuency !";
 
-            if (N == 2 * hmax_Button3) 
+            if (N == 2 * hmax) 
             { 
                 tB_Kotielnikov.Text = tekst_zadania_twierdzenie_spelnione_DFTmoze_nie_wyznaczyc_wlasciwie_najwiekszej_czestotliwosci;
                 toolTip1.SetToolTip(tB_Kotielnikov,   tekst_zadania_twierdzenie_spelnione_DFTmoze_nie_wyznaczyc_wlasciwie_najwiekszej_czestotliwosci);
@@ -238,12 +238,12 @@ namespace Experiments_cs
             //******************************************************   
             if (rB_f1.Checked == true)
             {
-                f = new ScalarFunction(NumericalToolkit.ObjectiveFunction1); function = "h = 1,5,hmax=" + hmax_Button3.ToString(); nr = 1;
+                f = new ScalarFunction(NumericalToolkit.ObjectiveFunction1); function = "h = 1,5,hmax=" + hmax.ToString(); nr = 1;
             }
             //******************************************************   
             if (rB_f2.Checked == true)
             {
-                f = new ScalarFunction(NumericalToolkit.ObjectiveFunction2); function = "single h=" + hmax_Button3.ToString(); nr = 2;
+                f = new ScalarFunction(NumericalToolkit.ObjectiveFunction2); function = "single h=" + hmax.ToString(); nr = 2;
             }
             //******************************************************   
             if (rB_f3.Checked == true)
@@ -346,7 +346,7 @@ namespace Experiments_cs
                         if (i == 5) { Cnr = -5.0 * Math.Sin(i * cos_phase); Cni = 5.0 * Math.Cos(i * cos_phase); }
                         // For waveform 1, setting hmax to 1 or 5 overwrites that harmonic's term,
                         // so the chosen top harmonic should differ from the fixed ones.
-                        if (i == hmax_Button3) { Cnr = -2.0 * Math.Sin(i * cos_phase); Cni = 2.0 * Math.Cos(i * cos_phase); }
+                        if (i == hmax) { Cnr = -2.0 * Math.Sin(i * cos_phase); Cni = 2.0 * Math.Cos(i * cos_phase); }
                     }
                     //-----------------------------------------
                     if (rB_f2.Checked == true)
@@ -685,23 +685,23 @@ namespace Experiments_cs
                     double Fref = 0, Error;
                     Before = After = 0;
                     // Midpoint rule over [0, T] with 1000 steps of v1, starting at v1/2.
-                    double bfore_pochodna_tn = 1.0 / 2 * v1;
-                    while (bfore_pochodna_tn <= T)                     // "time" is sourced field to calculation in interval [0,T]
+                    double tn = 1.0 / 2 * v1;
+                    while (tn <= T)                     // "time" is sourced field to calculation in interval [0,T]
                     {
                         // Harmonic 0 sits at n0, as in the error loop.
                         Fref = DFTex[n0].Magnitude;
                         for (int k = 1; k <= ns; k++)
                         {
                             Fref = Fref + 2 * DFTex[n0+k].Magnitude
-                                       * Math.Cos(  f_base * k * bfore_pochodna_tn + DFTex[n0+k].Phase);
+                                       * Math.Cos(  f_base * k * tn + DFTex[n0+k].Phase);
                         }
-                        Error = Math.Abs(f(f_base * bfore_pochodna_tn, a, hmax_real) - Fref );
+                        Error = Math.Abs(f(f_base * tn, a, hmax_real) - Fref );
                         Before += Error * v1 / T;
-                        Error = Math.Abs(f(f_base * bfore_pochodna_tn, a, hmax_real));
+                        Error = Math.Abs(f(f_base * tn, a, hmax_real));
                         // Builds (1/T)·∫|f|² dt; subtracting |c0|² + 2Σ|c_k|² below should leave a
                         // non-negative value by Bessel's inequality.
                         After += Error * Error * v1 / T;
-                        bfore_pochodna_tn += v1;
+                        tn += v1;
                     }
                     tB_IE.Text = " Integral Error = " + Before.ToString("G5");
 

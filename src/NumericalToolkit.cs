@@ -1155,12 +1155,12 @@ namespace Experiments_cs
 
         /// <summary>
         /// Solves A·X = B for every column of B at once by Gauss elimination with column pivoting.
-        /// Rows and columns start at index SM1, so with ORIGIN false, index 0 is left out and the
+        /// Rows and columns start at index first, so with ORIGIN false, index 0 is left out and the
         /// 1-based vectors used elsewhere fit directly.
         /// </summary>
         public static Complex[,] AXB_Gauss(Boolean order, Boolean ORIGIN, Complex[,] A, Complex[][] B)
         {
-            Int32 SM1 = ORIGIN == true ? 0 : 1;
+            Int32 first = ORIGIN == true ? 0 : 1;
             // The order of the system is taken from B, not from A. A must be at least B.Length
             // square, and every B[i] must have the same length m.
             Int32 n = B.Length; //порядок системы
@@ -1168,25 +1168,25 @@ namespace Experiments_cs
             Complex[,] X = new Complex[n, m]; //матрица решений
             Complex[] x = new Complex[n]; //вектор решений
 
-            // Augmented matrix: columns SM1..n-1 hold A, and columns n..n+m-1-SM1 hold the
-            // right-hand sides. For example, with SM1 = 1, n = 4 and m = 4, F has 7 columns and
+            // Augmented matrix: columns first..n-1 hold A, and columns n..n+m-1-first hold the
+            // right-hand sides. For example, with first = 1, n = 4 and m = 4, F has 7 columns and
             // B's columns 1..3 land in F columns 4..6.
-            Complex[,] F = new Complex[n, n + m - SM1];
-            for (int i = SM1; i < n; i++)
-                for (int j = SM1; j < n; j++)
+            Complex[,] F = new Complex[n, n + m - first];
+            for (int i = first; i < n; i++)
+                for (int j = first; j < n; j++)
                     F[i, j] = A[i, j];
-            for (int i = SM1; i < n; i++)
-                for (int j = n; j < n + m - SM1; j++)
-                    F[i, j] = B[i][SM1 + j - n];
+            for (int i = first; i < n; i++)
+                for (int j = n; j < n + m - first; j++)
+                    F[i, j] = B[i][first + j - n];
 
             // p records which original unknown sits in each column after the column swaps. The
             // back substitution writes the solution through p so the results come out in the
             // caller's order.
             int[] p = new int[n];
-            for (int i = SM1; i < n; i++)
+            for (int i = first; i < n; i++)
                 p[i] = i;
 
-            for (int k = SM1; k < n; k++)
+            for (int k = first; k < n; k++)
             {//количество шагов
                 int k1 = k;
                 Double max = 0;
@@ -1199,7 +1199,7 @@ namespace Experiments_cs
                     if (t > max) { max = t; k1 = i; }
                 }
                 int c = p[k1]; p[k1] = p[k]; p[k] = c;
-                for (int i = SM1; i < n; i++)
+                for (int i = first; i < n; i++)
                 {
                     Complex Q = F[i, k1]; F[i, k1] = F[i, k]; F[i, k] = Q;
                 }
@@ -1209,7 +1209,7 @@ namespace Experiments_cs
                 if (F[k, k].Magnitude > 1e-10)
                 {
                     for (int i = k + 1; i < n; i++)
-                        for (int j = n - 1 + m - SM1; j >= k; j--)
+                        for (int j = n - 1 + m - first; j >= k; j--)
                             F[i, j] -= F[i, k] * F[k, j] / F[k, k];
                 }
                 else
@@ -1218,7 +1218,7 @@ namespace Experiments_cs
                     // into the first right-hand-side column, and row and column k are cleared with
                     // a unit diagonal so that later steps and the back substitution still run.
                     Double d = 1.111111;
-                    for (int i = SM1; i < n; i++)
+                    for (int i = first; i < n; i++)
                     {
                         F[i, n] -= F[i, k] * (Complex)d;
                         F[i, k] = 0;
@@ -1231,23 +1231,23 @@ namespace Experiments_cs
             //Очередная рабочая строка задает значение очередной компоненты 
             //искомого решения, идем по очереди решаем строки с конца системы сверху 
             //вниз и вычисляем значения компонент решения с конца. 
-            for (int l = SM1; l < m; l++)
+            for (int l = first; l < m; l++)
             {//количество шагов
                 // Back substitution for right-hand side l. x is reused between columns, which is
                 // sound because each x[i] is written before any later row reads it.
-                for (int i = n - 1; i >= SM1; i--)
+                for (int i = n - 1; i >= first; i--)
                 {
                     Complex F_ = new Complex(0, 0);
                     for (int j = i + 1; j < n; j++)
                         F_ += F[i, j] * x[j];
-                    x[i] = (F[i, n + l - SM1] - F_) / F[i, i];
+                    x[i] = (F[i, n + l - first] - F_) / F[i, i];
                 }
 
                 // With order false the column permutation is ignored. The solution is then
                 // returned in pivoted column order, which only matches the caller's order when no
                 // swap happened.
-                if (order == false) for (int i = SM1; i < n; i++) p[i] = i;
-                for (int i = SM1; i < n; i++)
+                if (order == false) for (int i = first; i < n; i++) p[i] = i;
+                for (int i = first; i < n; i++)
                     X[p[i], l] = x[i];
             }
 
@@ -1259,26 +1259,26 @@ namespace Experiments_cs
         public static BigInteger count_AXB_Gauss(Boolean order, Boolean ORIGIN, Complex[,] A, Complex[][] B)
         {
             BigInteger k = 0;
-            Int32 SM1 = ORIGIN == true ? 0 : 1;
+            Int32 first = ORIGIN == true ? 0 : 1;
             Int32 n = B.Length; //порядок системы
             Int32 m = B[0].GetLength(0); //кол-во систем уравнений
             Complex[,] X = new Complex[n, m]; //матрица решений
             Complex[] x = new Complex[n]; //вектор решений
 
-            Complex[,] F = new Complex[n, n + m - SM1];
+            Complex[,] F = new Complex[n, n + m - first];
 
-            for (int i = SM1; i < n; i++)
-                for (int j = SM1; j < n; j++)
+            for (int i = first; i < n; i++)
+                for (int j = first; j < n; j++)
                     F[i, j] = A[i, j];
-            for (int i = SM1; i < n; i++)
-                for (int j = n; j < n + m - SM1; j++)
-                    F[i, j] = B[i][SM1 + j - n];
+            for (int i = first; i < n; i++)
+                for (int j = n; j < n + m - first; j++)
+                    F[i, j] = B[i][first + j - n];
 
             int[] p = new int[n];
-            for (int i = SM1; i < n; i++)
+            for (int i = first; i < n; i++)
                 p[i] = i;
 
-            for (int m1 = SM1; m1 < n; m1++)
+            for (int m1 = first; m1 < n; m1++)
             {//количество шагов
                 k++;
                 int k1 = m1;
@@ -1290,25 +1290,25 @@ namespace Experiments_cs
                     if (t > max) { max = t; k1 = i; }
                 }
                 int c = p[k1]; p[k1] = p[m1]; p[m1] = c;
-                for (int i = SM1; i < n; i++)
+                for (int i = first; i < n; i++)
                 {
                     Complex Q = F[i, k1]; F[i, k1] = F[i, m1]; F[i, m1] = Q;
                 }
 
                 for (int i = m1 + 1; i < n; i++)
-                    for (int j = n - 1 + m - SM1; j >= m1; j--)
+                    for (int j = n - 1 + m - first; j >= m1; j--)
                         k += 1;
             }
 
-            // One increment per elimination step was added above; subtracting n − SM1 removes them
+            // One increment per elimination step was added above; subtracting n − first removes them
             // so that only the inner updates remain counted.
-            k = k - (n - SM1);
+            k = k - (n - first);
             //Очередная рабочая строка задает значение очередной компоненты 
             //искомого решения, идем по очереди решаем строки с конца системы сверху 
             //вниз и вычисляем значения компонент решения с конца. 
-            for (int l = SM1; l < m; l++)
+            for (int l = first; l < m; l++)
             {//количество шагов
-                for (int i = n - 1; i >= SM1; i--)
+                for (int i = n - 1; i >= first; i--)
                 {
                     Complex F_ = new Complex(0, 0);
                     for (int j = i + 1; j < n; j++)
@@ -1333,7 +1333,7 @@ namespace Experiments_cs
         /// </summary>
         public static Mac_Wekt CholeskySolve(Boolean ORIGIN, int m, Complex[,] A, Complex[] b)
         {
-            Int32 SM1 = ORIGIN == true ? 0 : 1;
+            Int32 first = ORIGIN == true ? 0 : 1;
             Int32 n = b.Length;
             Complex[] r = new Complex[n];
             Complex[] z = new Complex[n];
@@ -1343,14 +1343,14 @@ namespace Experiments_cs
             Complex[,] ResA = new Complex[n, n];
             Mac_Wekt W;
 
-            for (int j = SM1; j < n; j++)
+            for (int j = first; j < n; j++)
                 for (int i = j; i < n; i++)
                 {
                     s = A[i, j];
 
-                    // The lower limit max(SM1, j−m) skips the entries outside the band, which are
+                    // The lower limit max(first, j−m) skips the entries outside the band, which are
                     // zero in C.
-                    for (int l = (SM1 > (j - m) ? SM1 : (j - m)); l < i; l++)
+                    for (int l = (first > (j - m) ? first : (j - m)); l < i; l++)
                         s -= C[i, l] * C[j, l];
 
                     if (j == i) C[j, j] = ComplexSqrt(s, 2, true);
@@ -1358,26 +1358,26 @@ namespace Experiments_cs
                 }
 
             //Macierz transponowana do macierzy C
-            for (int j = SM1; j < n; j++)
-                for (int i = SM1; i < n; i++)
+            for (int j = first; j < n; j++)
+                for (int i = first; i < n; i++)
                     CT[i, j] = C[j, i];
 
 
             MultiplyMatrices(C, CT);// Uzyskane macierze C oraz CT przemnazamy przez siebie
 
             //z=C*zt=b
-            for (int l = SM1; l < n; l++)
+            for (int l = first; l < n; l++)
             {
                 s = b[l];
 
-                for (int i = (SM1 > (l - m) ? SM1 : (l - m)); i < l; i++)
+                for (int i = (first > (l - m) ? first : (l - m)); i < l; i++)
                     s -= C[l, i] * z[i];
 
                 z[l] = s / C[l, l];
             }
 
             //x=C*xt=z
-            for (int l = n - 1; l >= SM1; l--)
+            for (int l = n - 1; l >= first; l--)
             {
                 s = z[l];
 
@@ -1400,7 +1400,7 @@ namespace Experiments_cs
         public static Mac_Wekt SuccessiveOverRelaxation(Boolean ORIGIN, int m, Double ε0, Double w, Complex[,] A, Complex[] b)
         {
             //Номер (нумерация) может начинаться с 0 (ORIGIN) или 1(∼ORIGIN)
-            Int32 SM1 = ORIGIN == true ? 0 : 1;
+            Int32 first = ORIGIN == true ? 0 : 1;
             Int32 i1;
             Int32 n = b.Length;
             Double ε = 0;
@@ -1409,27 +1409,27 @@ namespace Experiments_cs
             Complex[] x = new Complex[n];
             Mac_Wekt W;
 
-            for (int i = SM1; i < n; i++)
+            for (int i = first; i < n; i++)
             {
                 // b is divided before row i of A, while A[i,i] still holds the original diagonal.
                 // A[i,i] is set to 1 only after the whole row is scaled.
                 b[i] /= A[i, i];
-                for (int j = (SM1 > (i - m) ? SM1 : (i - m)); j <= ((n - 1 < (i + m)) ? n - 1 : (i + m)); j++)
+                for (int j = (first > (i - m) ? first : (i - m)); j <= ((n - 1 < (i + m)) ? n - 1 : (i + m)); j++)
                     if (i != j) A[i, j] /= A[i, i];
                 A[i, i] = 1;
             }
 
-            for (int i = SM1; i < n; i++)
+            for (int i = first; i < n; i++)
                 x[i] = b[i];
 
             do
             {
                 ε = 0;
-                for (int i = SM1; i < n; i++)
+                for (int i = first; i < n; i++)
                 {
                     T = b[i];
 
-                    for (int j = (SM1 > (i - m) ? SM1 : (i - m)); j <= (i1 = ((n - 1 < (i + m)) ? n - 1 : (i + m))); j++)
+                    for (int j = (first > (i - m) ? first : (i - m)); j <= (i1 = ((n - 1 < (i + m)) ? n - 1 : (i + m))); j++)
                         T -= A[i, j] * x[j];
 
                     // The imaginary part added here is multiplied by 0, so the relaxation factor
