@@ -195,8 +195,7 @@ namespace Experiments_cs
 			// the unscaled counterpart of lit[jak].
 			lis.InsertRange(0, lista);
 
-			var lit = new List<double>();
-			lit = KopiaList(ref lis);
+			var lit = KopiaList(ref lis);
 
 			int jak = lit.Count - 2;
 			lit[jak] *= 10;

@@ -107,8 +107,7 @@ namespace Experiments_cs
 
             for (double x = xB; x <= xE; x += δx)
             {
-                // Γmnx bounds the plotted values to the ±Γmax axis range.
-                double zL = 0.0, zS=0.0, zG_1=0.0, zζ=0.0, zζ_1=0.0, Γmnx=Γmax;
+                double zL = 0.0, zS=0.0, zG_1=0.0, zζ=0.0, zζ_1=0.0;
 
                 if (cBΓL.Checked)
                 {
@@ -125,7 +124,7 @@ namespace Experiments_cs
                     {
                         // Γ and ΓS are clamped to the axis limits so that a pole shows as a flat
                         // edge instead of being dropped.
-                        if (zL > Γmnx) zL = Γmnx; if (zL < -Γmnx) zL = -Γmnx;
+                        if (zL > Γmax) zL = Γmax; if (zL < -Γmax) zL = -Γmax;
                         chartGamma.Series["Γ"].Points.AddXY(x, zL);
 
                     }
@@ -140,7 +139,7 @@ namespace Experiments_cs
                     catch (Exception) { }
                     finally
                     {
-                        if (zS > Γmnx) zS = Γmnx; if (zS < -Γmnx) zS = -Γmnx;
+                        if (zS > Γmax) zS = Γmax; if (zS < -Γmax) zS = -Γmax;
                         chartGamma.Series["ΓS"].Points.AddXY(x, zS);
                     }
                 }//ΓS
@@ -157,7 +156,7 @@ namespace Experiments_cs
                     finally
                     {
                         // For these series, points outside ±Γmax are skipped rather than clamped.
-                        if (Math.Abs(zG_1) < Γmnx )
+                        if (Math.Abs(zG_1) < Γmax )
                         chartGamma.Series["Γ_1"].Points.AddXY(x, zG_1);
                     }
                 }//Γ_1
@@ -171,7 +170,7 @@ namespace Experiments_cs
                     catch (Exception) { }
                     finally
                     {
-                        if (Math.Abs(zζ) < Γmnx )
+                        if (Math.Abs(zζ) < Γmax )
                         chartGamma.Series["Γζ"].Points.AddXY(x, zζ);
                     }
                 }//Γζ
@@ -185,7 +184,7 @@ namespace Experiments_cs
                     catch (Exception) { }
                     finally
                     {
-                        if (Math.Abs(zζ_1) < Γmnx )
+                        if (Math.Abs(zζ_1) < Γmax )
                         chartGamma.Series["Γζ_1"].Points.AddXY(x, zζ_1);
                     }
                 }//Γζ_1

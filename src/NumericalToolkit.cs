@@ -1480,11 +1480,8 @@ namespace Experiments_cs
                     v2[i] = v[2 * i + 1];
                 }
 
-                Complex[] r1 = new Complex[0];
-                r1 = RecursiveDftRadix2(SI, v1);
-
-                Complex[] r2 = new Complex[0];
-                r2 = RecursiveDftRadix2(SI, v2);
+                Complex[] r1 = RecursiveDftRadix2(SI, v1);
+                Complex[] r2 = RecursiveDftRadix2(SI, v2);
 
                 // Butterfly: X[i] = E + W·O and X[i+n/2] = E − W·O. Each multiplication adds one
                 // to the shared counterR.
